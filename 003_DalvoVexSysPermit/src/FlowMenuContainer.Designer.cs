@@ -1,0 +1,9 @@
+using DevExpress.XtraEditors;
+using JalletixC.Surface.Controls;
+
+namespace DalvoVex.Sys.Permit
+{
+    partial class FlowMenuContainer
+    {
+    }
+}

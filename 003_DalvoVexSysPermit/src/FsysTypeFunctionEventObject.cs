@@ -1,0 +1,15 @@
+using JalletixC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Model;
+
+namespace DalvoVex.Sys.Permit
+{
+    /// <summary>
+    /// Typed to the generic one-record mediator.
+    /// </summary>
+    public class FsysTypeFunctionEventObject : JalletixGenericTransferEventobject<JalletixOneRecordMediator>
+    {
+    
+    }
+}

@@ -1,0 +1,46 @@
+using JalletixC.Surface.Controls;
+using System.Data;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Model;
+using DevExpress.XtraGrid.Views.Layout.ViewInfo;
+using DevExpress.XtraEditors;
+using JalletixC.Surface.WinApi;
+using JalletixC.Comm.Utils;
+using JalletixC.Surface.Mediator;
+using System.Runtime.Remoting;
+using System.Windows.Forms;
+using JalletixC.Surface.Bus;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DalvoVex.Sys.Permit
+{
+    public partial class UCBillRemindData : MsgMngUCBase
+    {
+        //
+        private JalletixBindingSource bindingSrcIntraMsg;
+        /// <summary>
+        /// Grid whose keys are routed through the shared base key handler.
+        /// </summary>
+        private AGridControl gridIntraMsg;
+        private JalletixGridView viewIntraMsg;
+        //
+        private DataView intraMsgTable;
+        //
+        private System.ComponentModel.IContainer components = null;
+
+        //----------------------------------------------------------------
+        #region 构造函数
+        //
+        public UCBillRemindData()
+        {
+            // Designer setup creates the grid that the next line subscribes to, so this order must
+            // stay.
+            InitializeComponent();
+            //
+            gridIntraMsg.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
+            
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,41 @@
+using System.Data;
+using JalletixC.Surface.Controls;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Model;
+using DevExpress.XtraGrid.Views.Layout.ViewInfo;
+using DevExpress.XtraEditors;
+using JalletixC.Surface.WinApi;
+using JalletixC.Comm.Utils;
+using JalletixC.Surface.Mediator;
+using System.Windows.Forms;
+using JalletixC.Surface.Bus;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DalvoVex.Sys.Permit
+{
+    public partial class UCFaxRemindMsg : MsgMngUCBase
+    {
+        //
+        private DataView intraMsgTable;
+        //
+        private AGridControl gridCommRemind;
+        /// <summary>
+        /// Fax reminders use a grid only, with no scheduler.
+        /// </summary>
+        private JalletixGridView viewCommRemind;
+        private JalletixBindingSource bindingSrcCommRemind;
+        private System.ComponentModel.IContainer components = null;
+        //----------------------------------------------------------------
+        #region 构造函数
+        //
+        public UCFaxRemindMsg()
+        {
+            // Controls must exist before the key hook is attached.
+            InitializeComponent();
+            //
+            gridCommRemind.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,48 @@
+using JalletixC.Surface.Controls;
+using System.Data;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Model;
+using DevExpress.XtraGrid.Views.Layout.ViewInfo;
+using DevExpress.XtraEditors;
+using JalletixC.Surface.WinApi;
+using JalletixC.Comm.Utils;
+using JalletixC.Surface.Mediator;
+using System.Runtime.Remoting;
+using System.Windows.Forms;
+using JalletixC.Surface.Bus;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DalvoVex.Sys.Permit
+{
+    public partial class UCWorkflowMsg : MsgMngUCBase
+    {
+        //
+        private AGridControl gridWorkflow;
+        /// <summary>
+        /// The grid key hook is attached in the constructor after setup.
+        /// </summary>
+        private JalletixGridView viewWorkflow;
+        private JalletixBindingSource bindingSrcWorkflow;
+        private APanelControl aPanelControl1;
+        /// <summary>
+        /// Button for opening work-item management from this list.
+        /// </summary>
+        private ASimpleButton btnWorkItemMng;
+        //
+        private DataView intraMsgTable;
+        //
+        private System.ComponentModel.IContainer components = null;
+        //----------------------------------------------------------------
+        #region 构造函数
+        //
+        public UCWorkflowMsg()
+        {
+            // Designer setup creates gridWorkflow, which the following line needs.
+            InitializeComponent();
+            //
+            gridWorkflow.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using CalraVia.Surface.Unite;
+using PllC.Surface.WinApi;
+using PllC.Surface.Controls;
+
+namespace CalraVia.Surface.Unite
+{
+    /// <summary>
+    /// 单据对应工作计划浏览窗口
+    /// </summary>
+    public partial class LinkWorkPlansForm : PllC.Surface.Forms.PllSizeForm
+    {
+        /// <summary>
+        /// Work plan service this window works with.
+        /// </summary>
+        private PllWorkPlanRemindMsgService workPlanMsgService;
+        private APanelControl aPanelControl1;
+        private ASimpleButton btnReturnSubject;
+        private ASimpleButton btnNewSubject;
+        private APanelControl aPanelControl2;
+        private AGridControl gridHistroySubject;
+        private PllGridView viewHistroySubject;
+        private PllGridColumn colSubject;
+        private PllGridColumn colBillNo;
+        private BindingSource bindingSource;
+        private IContainer components;
+        private RepositoryItemAMemoExEdit repositoryItemAMemoExEdit1;
+        private PllGridColumn colCreateTime;
+        private RepositoryItemADateEdit repositoryItemADateEdit1;
+        private PllGridColumn colUserId;
+        private PllGridColumn colUserName;
+        private PllGridColumn colTypeId;
+        private PllGridView pllGridView2;
+
+        /// <summary>
+        /// Despite its name, this button only closes the window and creates nothing.
+        /// </summary>
+        private void btnNewSubject_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// The button and the double-click both go through CheckAndReturnMsg, so they give the same
+        /// result.
+        /// </summary>
+        private void btnReturnSubject_Click(object sender, EventArgs e)
+        {
+            CheckAndReturnMsg();
+        }
+
+        private void viewHistroySubject_DoubleClick(object sender, EventArgs e)
+        {
+            CheckAndReturnMsg();
+        }
+
+        /// <summary>
+        /// Makes sure Interface_Command_MC.Startup has run before the form is first used.
+        /// </summary>
+        static LinkWorkPlansForm()
+        {
+            Interface_Command_MC.Startup();
+        }
+    }
+}

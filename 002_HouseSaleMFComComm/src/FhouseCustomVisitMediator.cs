@@ -1,29 +1,29 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
     /// <summary>
     /// Dialog registration under function id "FhouseCustomVisit".
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseCustomVisit")]
-    public class FhouseCustomVisitMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseCustomVisit")]
+    public class FhouseCustomVisitMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
         /// <summary>
         /// Binds transferred events to FhouseCustomVisitMediator.
         /// </summary>
-        class FhouseCustomVisitEventObject : PllGenericTransferEventobject<FhouseCustomVisitMediator>
+        class FhouseCustomVisitEventObject : JalletixGenericTransferEventobject<FhouseCustomVisitMediator>
         {
             /// <summary>
             /// Passes every event straight to the base handling; this override is the place for
             /// visit-specific handling.
             /// </summary>
-            protected override void DoTransferEvent(PllEventKind eventKind, PllTransferEventArg e)
+            protected override void DoTransferEvent(JalletixEventKind eventKind, JalletixTransferEventArg e)
             {
                 base.DoTransferEvent(eventKind, e);
             }

@@ -1,8 +1,8 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
@@ -10,15 +10,15 @@ namespace HouseSaleMF.Com.Comm
     /// Dialog registration under "FhouseFlowRequestMoney", which is a separate id from
     /// "FhouseRequestMoney".
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseFlowRequestMoney")]
-    public class FhouseFlowRequestMoneyMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseFlowRequestMoney")]
+    public class FhouseFlowRequestMoneyMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
         /// <summary>
         /// Binds transferred events to FhouseFlowRequestMoneyMediator; it adds no behaviour.
         /// </summary>
-        class FhouseFlowRequestMoneyEventObject : PllGenericTransferEventobject<FhouseFlowRequestMoneyMediator>
+        class FhouseFlowRequestMoneyEventObject : JalletixGenericTransferEventobject<FhouseFlowRequestMoneyMediator>
         {
         }
         #endregion

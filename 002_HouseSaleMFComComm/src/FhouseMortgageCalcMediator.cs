@@ -1,24 +1,24 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
     /// <summary>
     /// Dialog registration under function id "FhouseMortgageCalc".
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseMortgageCalc")]
-    public class FhouseMortgageCalcMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseMortgageCalc")]
+    public class FhouseMortgageCalcMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
         /// <summary>
         /// Dialog event object for the mortgage calculator. Unlike the other mediators, its type
-        /// argument is the base PllOneRecordMediator.
+        /// argument is the base JalletixOneRecordMediator.
         /// </summary>
-        class FhouseMortgageCalcEventObject : PllGenericTransferEventobject<PllOneRecordMediator>
+        class FhouseMortgageCalcEventObject : JalletixGenericTransferEventobject<JalletixOneRecordMediator>
         {
         }
         #endregion

@@ -1,8 +1,8 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
@@ -10,8 +10,8 @@ namespace HouseSaleMF.Com.Comm
     /// Registers this mediator as the dialog for function id "FhouseRequestMoney"; the string must
     /// match the id other code uses to look the function up.
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseRequestMoney")]
-    public class FhouseRequestMoneyMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseRequestMoney")]
+    public class FhouseRequestMoneyMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
@@ -19,7 +19,7 @@ namespace HouseSaleMF.Com.Comm
         /// Empty subclass whose type argument ties transferred events to
         /// FhouseRequestMoneyMediator; it adds no behaviour of its own.
         /// </summary>
-        class FhouseRequestMoneyEventObject : PllGenericTransferEventobject<FhouseRequestMoneyMediator>
+        class FhouseRequestMoneyEventObject : JalletixGenericTransferEventobject<FhouseRequestMoneyMediator>
         {
         }
         #endregion

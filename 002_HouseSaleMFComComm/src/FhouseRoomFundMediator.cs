@@ -1,23 +1,23 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
     /// <summary>
     /// Dialog registration under function id "FhouseRoomFund".
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseRoomFund")]
-    public class FhouseRoomFundMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseRoomFund")]
+    public class FhouseRoomFundMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
         /// <summary>
         /// Binds transferred events to FhouseRoomFundMediator; it adds no behaviour.
         /// </summary>
-        class FhouseRoomFundEventObject : PllGenericTransferEventobject<FhouseRoomFundMediator>
+        class FhouseRoomFundEventObject : JalletixGenericTransferEventobject<FhouseRoomFundMediator>
         {
         }
         #endregion

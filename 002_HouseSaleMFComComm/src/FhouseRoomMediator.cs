@@ -1,23 +1,23 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
     /// <summary>
     /// Dialog registration under function id "FhouseRoom".
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseRoom")]
-    public class FhouseRoomMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseRoom")]
+    public class FhouseRoomMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
         /// <summary>
         /// Binds transferred events to FhouseRoomMediator.
         /// </summary>
-        class FhouseRoomEventObject : PllGenericTransferEventobject<FhouseRoomMediator>
+        class FhouseRoomEventObject : JalletixGenericTransferEventobject<FhouseRoomMediator>
         {
         }
         #endregion

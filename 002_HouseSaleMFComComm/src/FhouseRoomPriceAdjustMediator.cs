@@ -1,8 +1,8 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
@@ -10,8 +10,8 @@ namespace HouseSaleMF.Com.Comm
     /// Dialog registration under "FhouseRoomPriceAdjust"; renaming the id breaks lookup by that
     /// name.
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseRoomPriceAdjust")]
-    public class FhouseRoomPriceAdjustMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseRoomPriceAdjust")]
+    public class FhouseRoomPriceAdjustMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
@@ -19,7 +19,7 @@ namespace HouseSaleMF.Com.Comm
         /// Binds transferred events to FhouseRoomPriceAdjustMediator; the class itself adds
         /// nothing.
         /// </summary>
-        class FhouseRoomPriceAdjustEventObject : PllGenericTransferEventobject<FhouseRoomPriceAdjustMediator>
+        class FhouseRoomPriceAdjustEventObject : JalletixGenericTransferEventobject<FhouseRoomPriceAdjustMediator>
         {
         }
         #endregion

@@ -1,23 +1,23 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
     /// <summary>
     /// Dialog registration under function id "FhouseSaleBill".
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseSaleBill")]
-    public class FhouseSaleBillMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseSaleBill")]
+    public class FhouseSaleBillMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
         /// <summary>
         /// Binds transferred events to FhouseSaleBillMediator.
         /// </summary>
-        class FhouseSaleBillEventObject : PllGenericTransferEventobject<FhouseSaleBillMediator>
+        class FhouseSaleBillEventObject : JalletixGenericTransferEventobject<FhouseSaleBillMediator>
         {
         }
         #endregion

@@ -1,23 +1,23 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
     /// <summary>
     /// Dialog registration under function id "FhouseSaleMoneyGive".
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseSaleMoneyGive")]
-    public class FhouseSaleMoneyGiveMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseSaleMoneyGive")]
+    public class FhouseSaleMoneyGiveMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
         /// <summary>
         /// Binds transferred events to FhouseSaleMoneyGiveMediator; it adds no behaviour.
         /// </summary>
-        class FhouseSaleMoneyGiveEventObject : PllGenericTransferEventobject<FhouseSaleMoneyGiveMediator>
+        class FhouseSaleMoneyGiveEventObject : JalletixGenericTransferEventobject<FhouseSaleMoneyGiveMediator>
         {
         }
         #endregion

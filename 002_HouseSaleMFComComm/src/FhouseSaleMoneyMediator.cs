@@ -1,23 +1,23 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
     /// <summary>
     /// Dialog registration under function id "FhouseSaleMoney".
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseSaleMoney")]
-    public class FhouseSaleMoneyMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseSaleMoney")]
+    public class FhouseSaleMoneyMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
         /// <summary>
         /// Binds transferred events to FhouseSaleMoneyMediator; it adds no behaviour.
         /// </summary>
-        class FhouseSaleMoneyEventObject : PllGenericTransferEventobject<FhouseSaleMoneyMediator>
+        class FhouseSaleMoneyEventObject : JalletixGenericTransferEventobject<FhouseSaleMoneyMediator>
         {
         }
         #endregion

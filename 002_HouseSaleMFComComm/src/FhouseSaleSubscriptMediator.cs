@@ -1,23 +1,23 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
     /// <summary>
     /// Dialog registration under function id "FhouseSaleSubscript".
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseSaleSubscript")]
-    public class FhouseSaleSubscriptMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseSaleSubscript")]
+    public class FhouseSaleSubscriptMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
         /// <summary>
         /// Binds transferred events to FhouseSaleSubscriptMediator; it adds no behaviour.
         /// </summary>
-        class FhouseSaleSubscriptEventObject : PllGenericTransferEventobject<FhouseSaleSubscriptMediator>
+        class FhouseSaleSubscriptEventObject : JalletixGenericTransferEventobject<FhouseSaleSubscriptMediator>
         {
         }
         #endregion

@@ -1,13 +1,11 @@
 using System;
 using System.Windows.Forms;
-using PllC.Surface.Controls;
+using JalletixC.Surface.Controls;
 using System.ComponentModel;
-using PllC.Surface.Forms;
-using PllC.Surface.DockControl;
-using PllC.Comm.Sys;
-using PllC.Surface.Controls.DataControls;
-using PllC.Comm.Model;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Model;
+using JalletixC.Surface.Mediator;
 using System.Data;
 
 
@@ -16,8 +14,8 @@ namespace HouseSaleMF.Com.Comm
     /// <summary>
     /// 选择销售合同
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Grid, "FhouseSelSaleOrder")]
-    public partial class FhouseSelSaleOrderForm : PllExecFuncForm
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Grid, "FhouseSelSaleOrder")]
+    public partial class FhouseSelSaleOrderForm : JalletixExecFuncForm
     {
         /// <summary>
         /// Master rows shown in the grid; fDateBgn and fDateEnd are kept as ints rather than
@@ -26,9 +24,9 @@ namespace HouseSaleMF.Com.Comm
         private DataTable fMasterTab;
         int fDateBgn, fDateEnd;
         private AGridControl gcMaster;
-        private PllGridView gvMaster;
+        private JalletixGridView gvMaster;
         private ASimpleButton btnOK;
-        private PllBindingSource bdsMaster;
+        private JalletixBindingSource bdsMaster;
         private IContainer components;
         /// <summary>
         /// Returning false keeps this picker's events from being forwarded to the parent form.
@@ -45,12 +43,17 @@ namespace HouseSaleMF.Com.Comm
             ReturnData();
         }
 
+        private void ReturnData()
+        {
+            throw new NotImplementedException();
+        }
+
         /// <summary>
         /// Filter values start empty rather than null, so string operations on them do not throw
         /// before they are assigned.
         /// </summary>
         string fPartnerId = String.Empty;
         string fFromTypeId = String.Empty;
-        PllOneRecordMediator fParentMediator = null;
+        JalletixOneRecordMediator fParentMediator = null;
     }
 }

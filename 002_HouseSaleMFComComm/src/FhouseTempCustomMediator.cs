@@ -1,23 +1,23 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
-using PllC.Surface.Mediator;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.Mediator;
 
 namespace HouseSaleMF.Com.Comm
 {
     /// <summary>
     /// Dialog registration under function id "FhouseTempCustom".
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog, "FhouseTempCustom")]
-    public class FhouseTempCustomMediator : PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog, "FhouseTempCustom")]
+    public class FhouseTempCustomMediator : JalletixOneRecordMediator
     {
         #region Private Classes
 
         /// <summary>
         /// Binds transferred events to FhouseTempCustomMediator; it adds no behaviour.
         /// </summary>
-        class FhouseTempCustomEventObject : PllGenericTransferEventobject<FhouseTempCustomMediator>
+        class FhouseTempCustomEventObject : JalletixGenericTransferEventobject<FhouseTempCustomMediator>
         {
         }
         #endregion

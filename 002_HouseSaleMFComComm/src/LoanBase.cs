@@ -17,6 +17,11 @@ namespace HouseSaleMF.Com.Comm
             Calculate(balance, months, date, rateRows);
         }
  
+        static DataTable GetTable()
+        {
+            throw new NotImplementedException();
+        }
+
         /// <summary>
         /// The base version does nothing; a subclass that does not override it leaves Table empty.
         /// </summary>

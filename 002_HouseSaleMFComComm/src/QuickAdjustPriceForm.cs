@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Forms;
-using PllC.Surface.Controls;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Forms;
+using JalletixC.Surface.Controls;
 
 namespace HouseSaleMF.Com.Comm
 {
-    internal class QuickAdjustPriceForm : PllForm
+    internal class QuickAdjustPriceForm : JalletixForm
     {
         /// <summary>
         /// Designer-built controls. The two spin edits bound a range of layers, and the numeric

@@ -1,31 +1,29 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Controls;
-using PllC.Surface.Forms;
-using PllC.Surface.Utils;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Controls;
+using JalletixC.Surface.Forms;
+using JalletixC.Surface.Utils;
 using DevExpress.XtraPivotGrid;
-using PllC.Surface.Controls.DataControls;
-using PllC.Surface.Controls.DataControls.PivotGrid;
 
 namespace HouseSaleMF.Com.Comm
 {
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Analysis, "RhouseRoomSaleAnalysis")]
-    public class RhouseRoomSaleAnalysisForm : PllRptAnalysisForm
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Analysis, "RhouseRoomSaleAnalysis")]
+    public class RhouseRoomSaleAnalysisForm : JalletixRptAnalysisForm
     {
-        private PllC.Surface.Controls.APanelControl aPanelControl1;
-        private PllC.Surface.Controls.ASimpleButton btnPiror;
-        private PllC.Surface.Controls.APanelControl aPanelControl2;
-        private PllC.Surface.Forms.PllBindingSource bindingSource;
+        private JalletixC.Surface.Controls.APanelControl aPanelControl1;
+        private JalletixC.Surface.Controls.ASimpleButton btnPiror;
+        private JalletixC.Surface.Controls.APanelControl aPanelControl2;
+        private JalletixC.Surface.Forms.JalletixBindingSource bindingSource;
         private System.ComponentModel.IContainer components;
-        private PllC.Surface.Controls.APivotGridControl pivotGrid;
+        private JalletixC.Surface.Controls.APivotGridControl pivotGrid;
 
         /// <summary>
         /// Only defers to the base initialization.
         /// </summary>
-        protected override void OnPllInitializeComponent(System.ComponentModel.IContainer components)
+        protected override void OnJalletixInitializeComponent(System.ComponentModel.IContainer components)
         {
-            base.OnPllInitializeComponent(components);
+            base.OnJalletixInitializeComponent(components);
         }
 
         /// <summary>

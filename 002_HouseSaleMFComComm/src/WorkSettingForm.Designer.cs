@@ -1,10 +1,10 @@
 using System.Windows.Forms;
-using PllC.Surface.Controls;
-using PllC.Surface.Forms;
+using JalletixC.Surface.Controls;
+using JalletixC.Surface.Forms;
 
 namespace HouseSaleMF.Com.Comm
 {
-    public class WorkSettingForm : PllSizeForm
+    public class WorkSettingForm : JalletixSizeForm
     {
         private AComboBoxEdit comboColor;
         private ALabelControl aLabelControl2;
@@ -25,12 +25,12 @@ namespace HouseSaleMF.Com.Comm
         private ALabelControl aLabelControl6;
         private ATrackBarControl trackBar;
         private AGridControl gridDept;
-        private PllGridView viewGrid;
+        private JalletixGridView viewGrid;
         private AIdNameTextEdit editPersonId;
         private ALabelControl aLabelControl13;
         private APanelControl panelMain;
         private bool readOnly;
-        private PllOneRecordForm form;
+        private JalletixOneRecordForm form;
 
         private void Form_Work_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -38,7 +38,7 @@ namespace HouseSaleMF.Com.Comm
         }
 
         private System.ComponentModel.IContainer components = null;
-        private PllC.Surface.Controls.GTP.TimeItem _ti = null;
+        private JalletixC.Surface.Controls.GTP.TimeItem _ti = null;
         private CurrencyManager _currencyManager = null;
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.XtraNavBar;
 using JalletixC.Surface.Forms;
 using JalletixC.Comm.Sys;
@@ -39,6 +40,11 @@ namespace DalvoVex.Sys.Permit
             this.navBarContainer.Controls.Add(this.BarContainer);
         }
         //
+
+        public T BarContainer
+        {
+            get { throw new NotImplementedException(); }
+        }
 
         public DevExpress.XtraNavBar.NavBarGroupControlContainer NavBarContainer
         {

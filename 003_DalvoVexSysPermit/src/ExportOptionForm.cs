@@ -30,5 +30,10 @@ namespace DalvoVex.Sys.Permit
             // changes.
             RefreshTradeKinds();
         }
+
+        private void RefreshTradeKinds()
+        {
+            throw new NotImplementedException();
+        }
     }
 }

@@ -1,7 +1,6 @@
 using JalletixC.Surface.Mediator;
 using JalletixC.Surface.Bus;
 using JalletixC.Surface.Forms;
-using ElveVel.Comm.Workflow;
 
 namespace DalvoVex.Sys.Permit
 {

@@ -1,6 +1,5 @@
 using JalletixC.Surface.Forms;
 using JalletixC.Comm.Sys;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;
 using System.Runtime.Serialization.Formatters.Binary;
 using JalletixC.Surface.WinApi;

@@ -9,7 +9,6 @@ using JalletixC.Comm.Utils;
 using JalletixC.Comm.Model;
 using JalletixC.Surface.Mediator;
 using System.Windows.Forms;
-using JalletixC.Surface.Dialog;
 using JalletixC.Surface.Bus;
 
 namespace DalvoVex.Sys.Permit
@@ -72,6 +71,11 @@ namespace DalvoVex.Sys.Permit
         {
             // Client data is fetched only when Load is pressed, not on open.
             DoGetClientData();
+        }
+
+        private void DoGetClientData()
+        {
+            throw new NotImplementedException();
         }
       
         #endregion

@@ -1,3 +1,4 @@
+using System;
 using JalletixC.Surface.Forms;
 using JalletixC.Comm.Sys;
 using System.Windows.Forms;
@@ -10,7 +11,6 @@ using DevExpress.XtraNavBar;
 using ElveVel.Surface.Base;
 using JalletixC.Surface.Mediator;
 using JalletixC.Surface.WinApi;
-using ElveVel.Comm.Workflow;
 using DevExpress.XtraTab;
 
 
@@ -84,6 +84,11 @@ namespace DalvoVex.Sys.Permit
         {
              // The remark memo is refreshed on every page switch, including switches made in code.
              RefreshOperateRemark();
+        }
+
+        private void RefreshOperateRemark()
+        {
+            throw new NotImplementedException();
         }
 
         #endregion

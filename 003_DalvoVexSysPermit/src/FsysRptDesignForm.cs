@@ -31,6 +31,7 @@ namespace DalvoVex.Sys.Permit
         //
         public FsysRptDesignForm()
         {
+            InitializeComponent();
            
         }
         #endregion

@@ -79,6 +79,11 @@ namespace DalvoVex.Sys.Permit
             // Client data is pulled on demand, not when the form opens.
             DoGetClientData();
         }
+
+        private void DoGetClientData()
+        {
+            throw new NotImplementedException();
+        }
       
         #endregion
         //

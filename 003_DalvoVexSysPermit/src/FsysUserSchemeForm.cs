@@ -76,6 +76,16 @@ namespace DalvoVex.Sys.Permit
             // Reloads only the client data.
             LoadClientData();
         }
+
+        private void LoadServerData()
+        {
+            throw new NotImplementedException();
+        }
+
+        private void LoadClientData()
+        {
+            throw new NotImplementedException();
+        }
         //
         #endregion
         //

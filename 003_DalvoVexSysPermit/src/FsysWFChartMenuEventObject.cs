@@ -2,7 +2,6 @@ using JalletixC.Surface.Mediator;
 using JalletixC.Surface.Bus;
 using JalletixC.Surface.Forms;
 using JalletixC.Comm.Model;
-using ElveVel.Comm.Workflow;
 
 namespace DalvoVex.Sys.Permit
 {

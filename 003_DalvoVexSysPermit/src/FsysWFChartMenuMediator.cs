@@ -3,7 +3,6 @@ using JalletixC.Surface.Mediator;
 using JalletixC.Surface.Forms;
 using JalletixC.Surface.Bus;
 using JalletixC.Comm.Utils;
-using ElveVel.Comm.Workflow;
 
 namespace DalvoVex.Sys.Permit
 {

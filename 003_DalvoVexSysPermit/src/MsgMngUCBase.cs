@@ -1,3 +1,4 @@
+using System;
 using JalletixC.Surface.Controls;
 using JalletixC.Surface.Forms;
 using JalletixC.Surface.Mediator;
@@ -46,6 +47,12 @@ namespace DalvoVex.Sys.Permit
         //
 
         protected DataTable DefaultMsgTable { get; }
+        //
+
+        protected virtual void DoCheckAndFirstLoadData()
+        {
+            throw new NotImplementedException();
+        }
         //
         protected virtual bool GetIsFirstLoad()
         {

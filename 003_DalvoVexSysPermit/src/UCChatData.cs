@@ -5,7 +5,6 @@ using JalletixC.Comm.Utils;
 using System.Data;
 using JalletixC.Surface.Forms;
 using JalletixC.Surface.WinApi;
-using Miner.Interaction;
 using JalletixC.Surface.Mediator;
 
 namespace DalvoVex.Sys.Permit

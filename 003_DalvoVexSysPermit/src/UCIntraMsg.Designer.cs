@@ -1,4 +1,4 @@
-using DevExpress.XtraEditors;
+using System;
 using JalletixC.Surface.Controls;
 
 namespace DalvoVex.Sys.Permit
@@ -15,5 +15,10 @@ namespace DalvoVex.Sys.Permit
         private ARichTextEdit richTextContent;
         private System.ComponentModel.IContainer components = null;
         #endregion
+
+        private void InitializeComponent()
+        {
+            throw new NotImplementedException();
+        }
     }
 }

@@ -3,15 +3,11 @@ using JalletixC.Surface.Controls;
 using JalletixC.Surface.Forms;
 using JalletixC.Comm.Sys;
 using JalletixC.Comm.Model;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraEditors;
 using JalletixC.Surface.WinApi;
 using JalletixC.Comm.Utils;
 using JalletixC.Surface.Mediator;
 using System.Windows.Forms;
 using JalletixC.Surface.Bus;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ElveVel.Comm.Workflow;
 
 namespace DalvoVex.Sys.Permit
 {

@@ -3,15 +3,12 @@ using System.Data;
 using JalletixC.Surface.Forms;
 using JalletixC.Comm.Sys;
 using JalletixC.Comm.Model;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraEditors;
 using JalletixC.Surface.WinApi;
 using JalletixC.Comm.Utils;
 using JalletixC.Surface.Mediator;
 using System.Runtime.Remoting;
 using System.Windows.Forms;
 using JalletixC.Surface.Bus;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DalvoVex.Sys.Permit
 {

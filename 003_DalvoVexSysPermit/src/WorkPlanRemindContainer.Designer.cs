@@ -1,9 +1,14 @@
-using DevExpress.XtraEditors;
+using System;
 using JalletixC.Surface.Controls;
 
 namespace DalvoVex.Sys.Permit
 {
     partial class WorkPlanRemindContainer
     {
+        private void InitializeComponent()
+        {
+            throw new NotImplementedException();
+        }
+
     }
 }

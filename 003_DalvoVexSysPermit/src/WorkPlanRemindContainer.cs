@@ -3,7 +3,6 @@ using JalletixC.Surface.Controls;
 using JalletixC.Surface.Forms;
 using JalletixC.Comm.Model;
 using JalletixC.Comm.Sys;
-using ElveVel.Comm.Workflow;
 
 namespace DalvoVex.Sys.Permit
 {

@@ -1,16 +1,16 @@
-using PllC.Comm.Sys;
-using PllC.Comm.Utils;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Utils;
 
 
 namespace CalraVia.Comm.Unite
 {
-    [PllResource]
+    [JalletixResource]
     public enum MSCommResxString
     {
         /// <summary>
         /// Translations must keep the {0} placeholder for the action name.
         /// </summary>
-        [PllResxValue("当前动作：{0}")]
+        [JalletixResxValue("当前动作：{0}")]
         InfoCurrentActionText = 0
     }
 }

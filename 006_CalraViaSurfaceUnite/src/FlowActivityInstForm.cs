@@ -1,35 +1,35 @@
+using JalletixC.Surface.Bus;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DevExpress.XtraTreeList.Nodes;
 
-using PllC.Comm.Model;
-using PllC.Surface.Forms;
-using PllC.Surface.Controls;
+using JalletixC.Comm.Model;
+using JalletixC.Surface.Forms;
+using JalletixC.Surface.Controls;
 
 namespace CalraVia.Surface.Unite
 {
     /// <summary>
     /// 工作流实例表单窗口
     /// </summary>
-    internal partial class FlowActivityInstForm : PllC.Surface.Forms.PllSizeForm
+    internal partial class FlowActivityInstForm : JalletixC.Surface.Forms.JalletixSizeForm
     {
         private ATreeList treeFlowMan;
         private APanelControl aPanelControl1;
         private ASplitterControl aSplitterControl1;
         private AGridControl gridActivityInst;
-        private PllGridView viewActivityInst;
-        private PllBindingSource bindingSourceActivityInst;
+        private JalletixGridView viewActivityInst;
+        private JalletixBindingSource bindingSourceActivityInst;
         private IContainer components;
-        private PllBindingSource bindingSourceProcessInst;
+        private JalletixBindingSource bindingSourceProcessInst;
         private APanelControl aPanelControl3;
         private AGridControl gridWorkItem;
-        private PllBindingSource bindingSourceWorkItem;
-        private PllGridView viewWorkItem;
+        private JalletixBindingSource bindingSourceWorkItem;
+        private JalletixGridView viewWorkItem;
         private ASplitterControl aSplitterControl3;
         private ToolTip toolTip;
-        private PllOneRecordForm oneRecordForm;
+        private JalletixOneRecordForm oneRecordForm;
 
         /// <summary>
         /// Only calls the base class, so the Load event fires as usual.
@@ -46,6 +46,16 @@ namespace CalraVia.Surface.Unite
         private void treeFlowMan_FocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
         {
             LoadActivityInstData();
+        }
+
+        internal static void ShowActivityInstForm(IJalletixForm sendForm)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void LoadActivityInstData()
+        {
+            throw new NotImplementedException();
         }
 
         /// <summary>

@@ -1,23 +1,24 @@
+using JalletixC.Surface.Bus;
 using System;
 using System.Windows.Forms;
 
-using PllC.Surface.Forms;
-using PllC.Surface.Controls;
+using JalletixC.Surface.Forms;
+using JalletixC.Surface.Controls;
 
 namespace CalraVia.Surface.Unite
 {
     /// <summary>
     /// 流程定义浏览表单
     /// </summary>
-    internal partial class FlowDefForm : PllC.Surface.Forms.PllSizeForm
+    internal partial class FlowDefForm : JalletixC.Surface.Forms.JalletixSizeForm
     {
-        private PllOneRecordForm oneRecordForm;
+        private JalletixOneRecordForm oneRecordForm;
         private APanelControl aPanelControl1;
         private APanelControl aPanelControl2;
         private ASimpleButton btnClose;
         private ASimpleButton btnStart;
-        private PllTreeListColumn colDefDisplayName;
-        private PllTreeListColumn colProcessId;
+        private JalletixTreeListColumn colDefDisplayName;
+        private JalletixTreeListColumn colProcessId;
         /// <summary>
         /// Manual and automatic definitions sit on separate tabs, each with its own tree.
         /// </summary>
@@ -26,9 +27,9 @@ namespace CalraVia.Surface.Unite
         private ATabPage pageAuto;
         private APanelControl aPanelControl3;
         private ATreeList treeFlowAuto;
-        private PllTreeListColumn colDefDisplayNameAuto;
-        private PllTreeListColumn colProcessIdAuto;
-        private PllTreeListColumn colStartKindAuto;
+        private JalletixTreeListColumn colDefDisplayNameAuto;
+        private JalletixTreeListColumn colProcessIdAuto;
+        private JalletixTreeListColumn colStartKindAuto;
         private ATreeList treeFlowMan;
 
         /// <summary>
@@ -37,6 +38,11 @@ namespace CalraVia.Surface.Unite
         private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        internal static void ShowFlowDefSelForm(IJalletixForm sendForm)
+        {
+            throw new NotImplementedException();
         }
 
         /// <summary>

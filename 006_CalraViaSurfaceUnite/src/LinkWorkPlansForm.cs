@@ -3,15 +3,15 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using CalraVia.Surface.Unite;
-using PllC.Surface.WinApi;
-using PllC.Surface.Controls;
+using JalletixC.Surface.WinApi;
+using JalletixC.Surface.Controls;
 
 namespace CalraVia.Surface.Unite
 {
     /// <summary>
     /// 单据对应工作计划浏览窗口
     /// </summary>
-    public partial class LinkWorkPlansForm : PllC.Surface.Forms.PllSizeForm
+    public partial class LinkWorkPlansForm : JalletixC.Surface.Forms.JalletixSizeForm
     {
         /// <summary>
         /// Work plan service this window works with.
@@ -22,18 +22,18 @@ namespace CalraVia.Surface.Unite
         private ASimpleButton btnNewSubject;
         private APanelControl aPanelControl2;
         private AGridControl gridHistroySubject;
-        private PllGridView viewHistroySubject;
-        private PllGridColumn colSubject;
-        private PllGridColumn colBillNo;
+        private JalletixGridView viewHistroySubject;
+        private JalletixGridColumn colSubject;
+        private JalletixGridColumn colBillNo;
         private BindingSource bindingSource;
         private IContainer components;
         private RepositoryItemAMemoExEdit repositoryItemAMemoExEdit1;
-        private PllGridColumn colCreateTime;
+        private JalletixGridColumn colCreateTime;
         private RepositoryItemADateEdit repositoryItemADateEdit1;
-        private PllGridColumn colUserId;
-        private PllGridColumn colUserName;
-        private PllGridColumn colTypeId;
-        private PllGridView pllGridView2;
+        private JalletixGridColumn colUserId;
+        private JalletixGridColumn colUserName;
+        private JalletixGridColumn colTypeId;
+        private JalletixGridView pllGridView2;
 
         /// <summary>
         /// Despite its name, this button only closes the window and creates nothing.
@@ -50,6 +50,12 @@ namespace CalraVia.Surface.Unite
         private void btnReturnSubject_Click(object sender, EventArgs e)
         {
             CheckAndReturnMsg();
+        }
+
+
+        private void CheckAndReturnMsg()
+        {
+            throw new NotImplementedException();
         }
 
         private void viewHistroySubject_DoubleClick(object sender, EventArgs e)

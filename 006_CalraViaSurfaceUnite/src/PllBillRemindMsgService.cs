@@ -2,32 +2,27 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
 
-using DevExpress.Data;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 
-using PllC.Comm.Sys;
-using PllC.Comm.Socket;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Socket;
 using ElveVel.Surface.Base;
-using PllC.Surface.Bus;
-using PllC.Surface.WinApi;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.WinApi;
 
-using PllC.Surface.DockControl;
-using PllC.Surface.Mediator;
-using PllC.Surface.Controls;
-using PllC.Comm.Model;
+using JalletixC.Surface.Mediator;
+using JalletixC.Surface.Controls;
+using JalletixC.Comm.Model;
 
 namespace CalraVia.Surface.Unite
 {
     /// <summary>
     /// 表单提醒消息服务
     /// </summary>
-    [PllServiceClassInst(PllServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface bill query remind messag service")]
-    public class PllBillRemindMsgService : PllClientNotifyService, IPllBillRemindMsgService,             
-        IPllClientNotifyService,
-        IPllNotifyBaseService,
-        IPllNotifyMsgCallbackShow        
+    [JalletixServiceClassInst(JalletixServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface bill query remind messag service")]
+    public class PllBillRemindMsgService : JalletixClientNotifyService, IJalletixBillRemindMsgService,             
+        IJalletixClientNotifyService,
+        IJalletixNotifyBaseService,
+        IJalletixNotifyMsgCallbackShow        
     {
         /// <summary>
         /// Remind messages kept by this service; every read or write of the list should hold
@@ -52,7 +47,37 @@ namespace CalraVia.Surface.Unite
             Broadcast(remindObject);
         }
 
-        public event ReceiveBillRemindMessageDelegate ReceiveRemindMessage;      
+        public event ReceiveBillRemindMessageDelegate ReceiveRemindMessage;
+
+        /// <summary>
+        /// The reminders kept so far, as a copy taken under the reader lock.
+        /// </summary>
+        public ICollection<BillRemindMsgObject> GetCurrentReminds()
+        {
+            listLock.AcquireReaderLock(Timeout.Infinite);
+            try
+            {
+                return _remindObjs.ToArray();
+            }
+            finally
+            {
+                listLock.ReleaseReaderLock();
+            }
+        }
+
+        public void ClearAllReminds()
+        {
+            listLock.AcquireWriterLock(Timeout.Infinite);
+            try
+            {
+                _remindObjs.Clear();
+            }
+            finally
+            {
+                listLock.ReleaseWriterLock();
+            }
+        }
+      
         /// <summary>
         /// Makes sure Interface_Command_MC.Startup has run before the service is first used.
         /// </summary>

@@ -1,30 +1,25 @@
 using System.Windows.Forms;
 
-using DevExpress.Data;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 
-using PllC.Comm.Sys;
-using PllC.Comm.Socket;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Socket;
 using ElveVel.Surface.Base;
-using PllC.Surface.Bus;
-using PllC.Surface.WinApi;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.WinApi;
 
-using PllC.Surface.DockControl;
-using PllC.Surface.Mediator;
-using PllC.Surface.Controls;
+using JalletixC.Surface.Mediator;
+using JalletixC.Surface.Controls;
 
 namespace CalraVia.Surface.Unite
 {
     /// <summary>
     /// 通用的表单提醒消息服务
     /// </summary>
-    [PllServiceClassInst(PllServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface common remind messag service")]
-    public class PllCommRemindMsgService : PllClientNotifyService, IPllCommRemindMsgService,             
-        IPllClientNotifyService,
-        IPllNotifyBaseService,
-        IPllNotifyMsgCallbackShow
+    [JalletixServiceClassInst(JalletixServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface common remind messag service")]
+    public class PllCommRemindMsgService : JalletixClientNotifyService, IJalletixCommRemindMsgService,             
+        IJalletixClientNotifyService,
+        IJalletixNotifyBaseService,
+        IJalletixNotifyMsgCallbackShow
     {
         public PllCommRemindMsgService()
             : base()

@@ -1,20 +1,15 @@
 using System.Windows.Forms;
 
-using DevExpress.Data;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 
-using PllC.Comm.Sys;
-using PllC.Comm.Socket;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Socket;
 using ElveVel.Surface.Base;
-using PllC.Surface.Bus;
-using PllC.Surface.WinApi;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.WinApi;
 
-using PllC.Surface.DockControl;
-using PllC.Surface.Mediator;
-using PllC.Surface.Controls;
-using PllC.Comm.Model;
+using JalletixC.Surface.Mediator;
+using JalletixC.Surface.Controls;
+using JalletixC.Comm.Model;
 
 using ElveVel.Comm.Utils;
 
@@ -23,8 +18,8 @@ namespace CalraVia.Surface.Unite
     /// <summary>
     /// 通用传真提醒消息服务
     /// </summary>
-    [PllServiceClassInst(PllServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface fax remind messag service")]
-    public class PllFaxRemindMsgService : PllClientNotifyService, IPllFaxRemindMsgService, IPllClientNotifyService, IPllNotifyBaseService, IPllNotifyMsgCallbackShow
+    [JalletixServiceClassInst(JalletixServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface fax remind messag service")]
+    public class PllFaxRemindMsgService : JalletixClientNotifyService, IJalletixFaxRemindMsgService, IJalletixClientNotifyService, IJalletixNotifyBaseService, IJalletixNotifyMsgCallbackShow
     {
         public PllFaxRemindMsgService() : base()
         {

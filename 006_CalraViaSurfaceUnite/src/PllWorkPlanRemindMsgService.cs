@@ -1,28 +1,26 @@
+using System;
 using System.Windows.Forms;
 
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 
-using PllC.Comm.Sys;
-using PllC.Comm.Socket;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Socket;
 using ElveVel.Surface.Base;
-using PllC.Surface.Bus;
-using PllC.Surface.WinApi;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.WinApi;
 
-using PllC.Surface.DockControl;
-using PllC.Surface.Mediator;
-using PllC.Surface.Controls;
+using JalletixC.Surface.Mediator;
+using JalletixC.Surface.Controls;
 
 namespace CalraVia.Surface.Unite
 {
     /// <summary>
     /// 通用工作计划事项提醒消息服务
     /// </summary>
-    [PllServiceClassInst(PllServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface common work plan remind messag service")]
-    public partial class PllWorkPlanRemindMsgService : PllClientNotifyService, IPllWorkPlanRemindMsgService, 
-            IPllClientNotifyService,
-            IPllNotifyBaseService, 
-            IPllNotifyMsgCallbackShow
+    [JalletixServiceClassInst(JalletixServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface common work plan remind messag service")]
+    public partial class PllWorkPlanRemindMsgService : JalletixClientNotifyService, IJalletixWorkPlanRemindMsgService, 
+            IJalletixClientNotifyService,
+            IJalletixNotifyBaseService, 
+            IJalletixNotifyMsgCallbackShow
     {
         /// <summary>
         /// Picks which editor InternalShowEditorForm opens: a common work plan, or one tied to a
@@ -46,7 +44,7 @@ namespace CalraVia.Surface.Unite
         /// Opens the editor in bill mode; the sending form is passed through so the editor knows
         /// which form asked.
         /// </summary>
-        public void BillWorkPlan(IPllForm sendForm)
+        public void BillWorkPlan(IJalletixForm sendForm)
         {
             InternalShowEditorForm(WorkPlanKind.BillData, sendForm);
         }
@@ -54,11 +52,16 @@ namespace CalraVia.Surface.Unite
         /// <summary>
         /// Same editor as BillWorkPlan, opened in common mode instead.
         /// </summary>
-        public void CommonWorkPlan(IPllForm sendForm)
+        public void CommonWorkPlan(IJalletixForm sendForm)
         {
             InternalShowEditorForm(WorkPlanKind.Common , sendForm);
         }
 
+
+        private void InternalShowEditorForm(WorkPlanKind kind, IJalletixForm sendForm)
+        {
+            throw new NotImplementedException();
+        }
         public event ReceiveWorkPlanRemindMessageDelegate ReceiveRemindMessage; 
         /// <summary>
         /// Makes sure Interface_Command_MC.Startup has run before the service is first used.

@@ -2,21 +2,16 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
 
-using DevExpress.Data;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 
-using PllC.Comm.Sys;
-using PllC.Comm.Socket;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Socket;
 using ElveVel.Surface.Base;
-using PllC.Surface.Bus;
-using PllC.Surface.WinApi;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.WinApi;
 
-using PllC.Surface.DockControl;
-using PllC.Surface.Mediator;
-using PllC.Surface.Controls;
-using PllC.Comm.Model;
+using JalletixC.Surface.Mediator;
+using JalletixC.Surface.Controls;
+using JalletixC.Comm.Model;
 
 namespace CalraVia.Surface.Unite
 {
@@ -24,11 +19,11 @@ namespace CalraVia.Surface.Unite
     /// 工作流消息服务
     /// </summary>
 
-    [PllServiceClassInst(PllServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface workflow messag service")]
-    public class PllWorkflowMsgService : PllClientNotifyService, IPllWorkflowMsgService,             
-        IPllClientNotifyService,
-        IPllNotifyBaseService,
-        IPllNotifyMsgCallbackShow        
+    [JalletixServiceClassInst(JalletixServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface workflow messag service")]
+    public class PllWorkflowMsgService : JalletixClientNotifyService, IJalletixWorkflowMsgService,             
+        IJalletixClientNotifyService,
+        IJalletixNotifyBaseService,
+        IJalletixNotifyMsgCallbackShow        
     {
         /// <summary>
         /// Workflow messages held here; every access should hold listLock.
@@ -44,7 +39,7 @@ namespace CalraVia.Surface.Unite
         /// Starting a workflow means first choosing a definition, so the definition selector opens
         /// with the sending form.
         /// </summary>
-        public void BillFlowSend(IPllForm sendForm)
+        public void BillFlowSend(IJalletixForm sendForm)
         {
             FlowDefForm.ShowFlowDefSelForm(sendForm);
         }
@@ -53,7 +48,7 @@ namespace CalraVia.Surface.Unite
         /// Shows the workflow instances in the activity instance window, opened with the sending
         /// form.
         /// </summary>
-        public void BillFlowQuery(IPllForm sendForm)
+        public void BillFlowQuery(IJalletixForm sendForm)
         {
             FlowActivityInstForm.ShowActivityInstForm(sendForm);
         }

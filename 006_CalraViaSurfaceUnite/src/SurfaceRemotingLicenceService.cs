@@ -1,17 +1,17 @@
 using System.Windows.Forms;
 
-using PllC.Comm.Sys;
-using PllC.Comm.Socket;
-using PllC.Licence.Client;
-using PllC.Surface.WinApi;
+using JalletixC.Comm.Sys;
+using JalletixC.Comm.Socket;
+using JalletixC.Licence.Client;
+using JalletixC.Surface.WinApi;
 
 namespace CalraVia.Surface.Unite
 {
     /// <summary>
     /// 胶水服务器
     /// </summary>
-    [PllServiceClassInst(PllServiceCategory.CommCmd, typeof(PllSurfaceCommonGroup), "Surface remoting licence service")]
-    public partial class SurfaceRemotingLicenceService : PllC.Comm.Sys.PllRuntimeBusService, ISurfaceRemotingLicenceService
+    [JalletixServiceClassInst(JalletixServiceCategory.CommCmd, typeof(JalletixSurfaceCommonGroup), "Surface remoting licence service")]
+    public partial class SurfaceRemotingLicenceService : JalletixC.Comm.Sys.JalletixRuntimeBusService, ISurfaceRemotingLicenceService
     {
         /// <summary>
         /// Makes sure Interface_Command_MC.Startup has run before the licence service is first

@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 
-using PllC.Licence.Client;
+using JalletixC.Licence.Client;
 using ElveVel.Surface.Base;
-using PllC.Comm.Sys;
-using PllC.Surface.Controls;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Controls;
 using CalraVia.Surface.Unite;
 
 namespace CalraVia.Surface.Unite
@@ -12,7 +12,7 @@ namespace CalraVia.Surface.Unite
     /// Form that collects a user's details for licence registration through the remoting licence
     /// service.
     /// </summary>
-    internal class UserInfoSettingForm : PllC.Surface.Forms.PllForm
+    internal class UserInfoSettingForm : JalletixC.Surface.Forms.JalletixForm
     {
         /// <summary>
         /// Connection settings for the licence service: link kind, port and address.

@@ -1,7 +1,7 @@
-using PllC.Surface.Bus;
-using PllC.Surface.Forms;
-using PllC.Comm.Sys;
-using PllC.Surface.Utils;
+using JalletixC.Surface.Bus;
+using JalletixC.Surface.Forms;
+using JalletixC.Comm.Sys;
+using JalletixC.Surface.Utils;
 
 namespace LabMF.Com.Comm
 {
@@ -9,15 +9,15 @@ namespace LabMF.Com.Comm
     /// Registers under "FhousePlanSchedule" as a Dialog; the schedule form uses the same id as a
     /// Grid function.
     /// </summary>
-    [PllFunctionAssemblyInst(PllFunctionIdCategory.Dialog,  "FhousePlanSchedule")]  
-        public class FhousePlanScheduleMediator : PllC.Surface.Mediator.PllOneRecordMediator
+    [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Dialog,  "FhousePlanSchedule")]  
+        public class FhousePlanScheduleMediator : JalletixC.Surface.Mediator.JalletixOneRecordMediator
     {
-        public class FhousePlanScheduleEventObject : PllC.Surface.Bus.PllGenericTransferEventobject<FhousePlanScheduleMediator>
+        public class FhousePlanScheduleEventObject : JalletixC.Surface.Bus.JalletixGenericTransferEventobject<FhousePlanScheduleMediator>
         {
             /// <summary>
             /// Passes events to the base handling unchanged.
             /// </summary>
-            protected override void DoTransferEvent(PllEventKind eventKind, PllC.Surface.Bus.PllTransferEventArg e)
+            protected override void DoTransferEvent(JalletixEventKind eventKind, JalletixC.Surface.Bus.JalletixTransferEventArg e)
             {
                 base.DoTransferEvent(eventKind, e);
             }

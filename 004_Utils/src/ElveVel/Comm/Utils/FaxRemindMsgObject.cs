@@ -8,7 +8,7 @@ namespace ElveVel.Comm.Utils
     [Serializable]
     public class FaxRemindMsgObject : SerializeBase
     {
-        private JalletixFaxRemindKind _remindKind;
+        private PllFaxRemindKind _remindKind;
         private string _sender;
         private string _warnId;
         private string _msgContent;
@@ -30,7 +30,7 @@ namespace ElveVel.Comm.Utils
         /// Argument order is warnId then sender, unlike the property order; swapping two strings
         /// compiles silently.
         /// </summary>
-        public FaxRemindMsgObject(JalletixFaxRemindKind remindKind, string warnId, string sender, string msgContent)
+        public FaxRemindMsgObject(PllFaxRemindKind remindKind, string warnId, string sender, string msgContent)
         {
             this.RemindKind = remindKind;
             this.WarnId = warnId;
@@ -44,7 +44,7 @@ namespace ElveVel.Comm.Utils
         /// </summary>
         protected FaxRemindMsgObject(SerializationInfo info, StreamingContext context) : base(info, context)
         {
-            this.RemindKind = SerializeHelper.GetValue<JalletixFaxRemindKind>(info, context, "RemindKind", this, "RemindKind");
+            this.RemindKind = SerializeHelper.GetValue<PllFaxRemindKind>(info, context, "RemindKind", this, "RemindKind");
             this.Sender = SerializeHelper.GetValue<string>(info, context, "Sender", this, "Sender");
             this.WarnId = SerializeHelper.GetValue<string>(info, context, "WarnId", this, "WarnId");
             this.MsgContent = SerializeHelper.GetValue<string>(info, context, "MsgContent", this, "MsgContent");
@@ -53,8 +53,8 @@ namespace ElveVel.Comm.Utils
         /// <summary>
         /// DefaultValue is metadata only; it assigns nothing to the field.
         /// </summary>
-        [DefaultValue(JalletixFaxRemindKind.Send)]
-        public JalletixFaxRemindKind RemindKind
+        [DefaultValue(PllFaxRemindKind.Send)]
+        public PllFaxRemindKind RemindKind
         {
             set
             {

@@ -34,6 +34,13 @@ namespace JalletixC.Surface.Forms
             Controls.Add(ToolBar);
         }
 
+        /// <summary>The toolbar docks outermost, above the form's own controls.</summary>
+        protected override void OnLoad(System.EventArgs e)
+        {
+            ToolBar.SendToBack();
+            base.OnLoad(e);
+        }
+
         public ToolStrip ToolBar { get; }
         public JalletixTransferEventObject EventObject { get; set; }
 

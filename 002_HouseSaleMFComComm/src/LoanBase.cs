@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 
 namespace HouseSaleMF.Com.Comm
 {
@@ -17,9 +18,50 @@ namespace HouseSaleMF.Com.Comm
             Calculate(balance, months, date, rateRows);
         }
  
+        /// <summary>
+        /// One row a month: period, date, annual rate (percent), principal, interest, payment and
+        /// the balance left.
+        /// </summary>
         static DataTable GetTable()
         {
-            throw new NotImplementedException();
+            DataTable table = new DataTable("Loan");
+            table.Columns.Add("Period", typeof(int));
+            table.Columns.Add("Date", typeof(DateTime));
+            table.Columns.Add("Rate", typeof(decimal));
+            table.Columns.Add("Principal", typeof(decimal));
+            table.Columns.Add("Interest", typeof(decimal));
+            table.Columns.Add("Payment", typeof(decimal));
+            table.Columns.Add("Balance", typeof(decimal));
+            return table;
+        }
+
+        /// <summary>
+        /// The annual rate (percent) of a month: the latest rate row (Date, Low, High) dated on or
+        /// before it, else the earliest; Low for loans of at most 60 months, High for longer ones.
+        /// </summary>
+        protected static decimal GetRate(DataRow[] rateRows, DateTime date, int months)
+        {
+            DataRow[] byDate = rateRows.OrderBy(row => (DateTime)row["Date"]).ToArray();
+            DataRow rate = byDate.LastOrDefault(row => (DateTime)row["Date"] <= date) ?? byDate[0];
+            return Convert.ToDecimal(rate[months <= 60 ? "Low" : "High"]);
+        }
+
+        protected static decimal RoundMoney(decimal money)
+        {
+            return Math.Round(money, 2, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// The month's interest on the balance, rounded to cents.
+        /// </summary>
+        protected static decimal GetInterest(decimal balance, decimal rate)
+        {
+            return RoundMoney(balance * rate / 1200);
+        }
+
+        protected void AddRow(int period, DateTime date, decimal rate, decimal principal, decimal interest, decimal balance)
+        {
+            Table.Rows.Add(period, date, rate, principal, interest, principal + interest, balance);
         }
 
         /// <summary>

@@ -2,6 +2,7 @@
 // JalletixC.Surface.Mediator): a form's commands go through its transfer event object to the
 // mediator.
 using System;
+using JalletixC.Comm.Socket;
 using JalletixC.Surface.Forms;
 using JalletixC.Surface.Mediator;
 
@@ -14,11 +15,49 @@ namespace JalletixC.Surface.Bus
     /// <summary>A form that sends commands to the host's services.</summary>
     public interface IJalletixForm { }
 
+    [Serializable]
+    public class JalletixChatMsgObject
+    {
+        public string Sender { get; set; }
+        public string MsgContent { get; set; }
+    }
+
+    [Serializable]
+    public class JalletixDataMsgObject : JalletixChatMsgObject { }
+
     /// <summary>The host's chat service.</summary>
-    public interface IJalletixSurfaceChatMsgService { }
+    public interface IJalletixSurfaceChatMsgService
+    {
+        void Send(JalletixChatMsgObject msg);
+        event Action<JalletixChatMsgObject> Receive;
+    }
 
     /// <summary>The host's data-send service.</summary>
-    public interface IJalletixDataSendMessage { }
+    public interface IJalletixDataSendMessage
+    {
+        void Send(JalletixDataMsgObject msg);
+        event Action<JalletixDataMsgObject> Receive;
+    }
+
+    /// <summary>Sends messages of type T on the notify bus and raises Receive for each that arrives.</summary>
+    public class JalletixMessageService<T> : JalletixClientNotifyService where T : class
+    {
+        public void Send(T msg)
+        {
+            Broadcast(msg);
+        }
+
+        public event Action<T> Receive;
+
+        protected internal override void DoReceiveMessage(object msg)
+        {
+            if (msg.GetType() == typeof(T) && Receive != null)
+                Receive((T)msg);
+        }
+    }
+
+    public class JalletixSurfaceChatMsgService : JalletixMessageService<JalletixChatMsgObject>, IJalletixSurfaceChatMsgService { }
+    public class JalletixDataSendMessage : JalletixMessageService<JalletixDataMsgObject>, IJalletixDataSendMessage { }
 
     public class JalletixTransferEventObject
     {

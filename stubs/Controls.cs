@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 
 namespace JalletixC.Surface.Controls
@@ -30,10 +31,8 @@ namespace JalletixC.Surface.Controls
     public class ASplitterControl : Splitter { }
     public class ACollapsibleSplitter : Splitter { }
     public class ASchedulerControl : Panel { }
-    public class ANavBarControl : Panel { }
     public class ADockManager : Component { }
     public class ABarManager : Component { }
-    public class ATabControl : TabControl { }
     public class ATabPage : XtraTabPage { }
     public class ATreeList : DataGridView { }
     public class APivotGridControl : DataGridView
@@ -60,9 +59,79 @@ namespace JalletixC.Surface.Controls
     public class JalletixGridColumn : DataGridViewTextBoxColumn { }
     public class JalletixTreeListColumn : DataGridViewTextBoxColumn { }
 
+    /// <summary>A tab control that reports each change of the selected page.</summary>
+    public class ATabControl : TabControl
+    {
+        public event TabPageChangedEventHandler SelectedPageChanged;
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (SelectedPageChanged != null)
+                SelectedPageChanged(this, new TabPageChangedEventArgs());
+        }
+    }
+
+    /// <summary>A navigation bar: each group as a header button with its control container below.</summary>
+    public class ANavBarControl : FlowLayoutPanel
+    {
+        public ANavBarControl()
+        {
+            FlowDirection = FlowDirection.TopDown;
+            WrapContents = false;
+            AutoScroll = true;
+            Groups = new NavBarGroupCollection(ShowGroup);
+        }
+
+        public NavBarGroupCollection Groups { get; }
+        public event NavBarGroupEventHandler GroupExpanded;
+        public event NavBarLinkEventHandler LinkClicked;
+
+        private void ShowGroup(NavBarGroup group)
+        {
+            Button header = new Button { Text = group.Caption, Width = 200 };
+            Control container = group.ControlContainer;
+            container.Size = new System.Drawing.Size(200, 60);
+            header.Click += (s, e) =>
+            {
+                container.Visible = !container.Visible;
+                if (container.Visible && GroupExpanded != null)
+                    GroupExpanded(this, new NavBarGroupEventArgs(group));
+            };
+            Controls.Add(header);
+            Controls.Add(container);
+        }
+    }
+
     /// <summary>A grid whose key strokes are offered to ProcessGridKey first.</summary>
     public class AGridControl : DataGridView
     {
+        public AGridControl()
+        {
+            AllowUserToAddRows = false;
+        }
+
+        /// <summary>Binds anew when its binding source gets another data source.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            BindingSource bindingSource = DataSource as BindingSource;
+            if (bindingSource != null)
+            {
+                bindingSource.DataSourceChanged -= Rebind;
+                bindingSource.DataSourceChanged += Rebind;
+            }
+        }
+
+        private void Rebind(object sender, EventArgs e)
+        {
+            if (DataSource == sender)
+            {
+                DataSource = null;
+                DataSource = sender;
+            }
+        }
+
         public event KeyEventHandler ProcessGridKey;
 
         protected override void OnKeyDown(KeyEventArgs e)

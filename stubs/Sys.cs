@@ -41,7 +41,11 @@ namespace JalletixC.Comm.Sys
     /// <summary>The host's service registry: one instance of each registered class, handed out by interface.</summary>
     public static class JalletixServiceRegistry
     {
-        private static readonly List<Type> classes = new List<Type>();
+        // The host's own services come first; the modules register theirs through Interface_Command_MC.
+        private static readonly List<Type> classes = new List<Type>
+        {
+            typeof(JalletixC.Surface.Bus.JalletixSurfaceChatMsgService), typeof(JalletixC.Surface.Bus.JalletixDataSendMessage)
+        };
         private static readonly Dictionary<Type, object> instances = new Dictionary<Type, object>();
 
         public static void Register(Type serviceClass)

@@ -1,4 +1,3 @@
-using System;
 
 namespace DalvoVex.Sys.Permit
 {
@@ -6,7 +5,8 @@ namespace DalvoVex.Sys.Permit
     {
         private void InitializeComponent()
         {
-            throw new NotImplementedException();
+            this.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Name = "BarContainerBase";
         }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using DevExpress.XtraNavBar;
 using JalletixC.Surface.Forms;
 using JalletixC.Comm.Sys;
@@ -41,9 +40,17 @@ namespace DalvoVex.Sys.Permit
         }
         //
 
+        /// <summary>
+        /// The group's container, made on first use.
+        /// </summary>
         public T BarContainer
         {
-            get { throw new NotImplementedException(); }
+            get
+            {
+                if (barContainer == null)
+                    barContainer = System.Activator.CreateInstance<T>();
+                return barContainer;
+            }
         }
 
         public DevExpress.XtraNavBar.NavBarGroupControlContainer NavBarContainer

@@ -1,4 +1,3 @@
-using System;
 
 namespace DalvoVex.Sys.Permit
 {
@@ -6,7 +5,7 @@ namespace DalvoVex.Sys.Permit
     {
         private void InitializeComponent()
         {
-            throw new NotImplementedException();
+            this.Name = "BillRemindContainer";
         }
     }
 }

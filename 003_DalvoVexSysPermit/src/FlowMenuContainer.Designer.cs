@@ -1,4 +1,3 @@
-using System;
 using JalletixC.Surface.Controls;
 
 namespace DalvoVex.Sys.Permit
@@ -7,7 +6,7 @@ namespace DalvoVex.Sys.Permit
     {
         private void InitializeComponent()
         {
-            throw new NotImplementedException();
+            this.Name = "FlowMenuContainer";
         }
 
     }

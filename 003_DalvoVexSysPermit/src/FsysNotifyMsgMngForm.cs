@@ -1,6 +1,6 @@
-using System;
 using JalletixC.Surface.Forms;
 using JalletixC.Comm.Sys;
+using JalletixC.Comm.Utils;
 using System.Windows.Forms;
 using System.Data;
 using JalletixC.Comm.Model;
@@ -75,6 +75,70 @@ namespace DalvoVex.Sys.Permit
             }
         }
         //--------------------------------------------------------------------------------------
+        #region 构造函数
+        //
+        public FsysNotifyMsgMngForm()
+        {
+            InitializeComponent();
+            defaultMsgTable = new DataTable("DefaultMsg");
+            defaultMsgTable.Columns.Add("Kind", typeof(string));
+            defaultMsgTable.Columns.Add("Sender", typeof(string));
+            defaultMsgTable.Columns.Add("Content", typeof(string));
+            defaultMsgTable.Columns.Add("Time", typeof(System.DateTime));
+            AddGroup(new FavoriteGroup(this), QuickDoorResxString.CaptionFavoriteGroup, null, null);
+            AddGroup(new FlowMenuGroup(this), QuickDoorResxString.CaptionFlowMenuGroup, null, null);
+            AddGroup(new WorkflowGroup(this), QuickDoorResxString.CaptionWorkflowGroup, new UCWorkflowMsg(), PermitResxString.InfoOperateRemarkWorkflowNotify);
+            AddGroup(new IntraMsgGroup(this), QuickDoorResxString.CaptionIntraMsgGroup, new UCIntraMsg(), PermitResxString.InfoOperateRemarkDataSend);
+            AddGroup(new WorkPlanRemindGroup(this), QuickDoorResxString.CaptionWorkPlanRemindGroup, new UCWorkPlanRemindMsg(), PermitResxString.InfoOperateRemarkWorkPlanRemind);
+            AddGroup(new CommRemindGroup(this), QuickDoorResxString.CaptionCommRemindGroup, new UCCommRemindMsg(), PermitResxString.InfoOperateRemarkCommRemind);
+            AddGroup(new BillRemindGroup(this), QuickDoorResxString.CaptionBillRemindGroup, new UCBillRemindData(), PermitResxString.InfoOperateRemarkBillRemind);
+            AddGroup(new ChatDataGroup(this), QuickDoorResxString.CaptionChatDataGroup, new UCChatData(), PermitResxString.InfoOperateRemarkChatMsg);
+            AddGroup(new FaxRemindGroup(this), QuickDoorResxString.CaptionFaxRemindGroup, new UCFaxRemindMsg(), null);
+            chatMsgService = JalletixServiceRegistry.GetService<IJalletixSurfaceChatMsgService>();
+            dataSendMessageService = JalletixServiceRegistry.GetService<IJalletixDataSendMessage>();
+            billRemindService = JalletixServiceRegistry.GetService<IJalletixBillRemindMsgService>();
+            commRemindService = JalletixServiceRegistry.GetService<IJalletixCommRemindMsgService>();
+            faxRemindService = JalletixServiceRegistry.GetService<IJalletixFaxRemindMsgService>();
+            chatMsgService.Receive += msg => AddMsg(msg, msg.Sender, msg.MsgContent);
+            dataSendMessageService.Receive += msg => AddMsg(msg, msg.Sender, msg.MsgContent);
+            billRemindService.ReceiveRemindMessage += msg => AddMsg(msg, msg.Sender, msg.MsgContent);
+            commRemindService.ReceiveRemindMessage += msg => AddMsg(msg, msg.Sender, msg.MsgContent);
+            faxRemindService.ReceiveRemindMessage += msg => AddMsg(msg, msg.Sender, msg.MsgContent);
+            JalletixServiceRegistry.GetService<IJalletixWorkPlanRemindMsgService>().ReceiveRemindMessage += msg => AddMsg(msg, msg.Sender, msg.MsgContent);
+            JalletixServiceRegistry.GetService<IJalletixWorkflowMsgService>().ReceiveFlowMessage += msg => AddMsg(msg, msg.Sender, msg.MsgContent);
+            RefreshOperateRemark();
+            tabCtrl_FirstLoadData(tabCtrl, null);
+        }
+        //
+        /// <summary>
+        /// Puts the group, captioned, on the nav bar and the group's message control, if it has
+        /// one, on a page of its own that keeps its operate remark.
+        /// </summary>
+        private void AddGroup(NavBarGroupBase group, QuickDoorResxString caption, MsgMngUCBase msgControl, PermitResxString? remark)
+        {
+            group.Caption = JalletixResourceManager.GetString(caption);
+            navBarControl.Groups.Add(group);
+            if (msgControl == null)
+                return;
+            ATabPage page = new ATabPage();
+            page.Text = group.Caption;
+            page.Tag = remark == null ? "" : JalletixResourceManager.GetString(remark.Value);
+            msgControl.Dock = DockStyle.Fill;
+            msgControl.BarGroup = group;
+            group.Page = page;
+            page.Controls.Add(msgControl);
+            tabCtrl.TabPages.Add(page);
+        }
+        //
+        /// <summary>
+        /// Adds a row (kind: the message type's name) to the message table.
+        /// </summary>
+        private void AddMsg(object msg, string sender, string content)
+        {
+            defaultMsgTable.Rows.Add(msg.GetType().Name, sender, content, System.DateTime.Now);
+        }
+        #endregion
+        //--------------------------------------------------------------------------------------
         #region 事件处理
         //
 
@@ -86,9 +150,18 @@ namespace DalvoVex.Sys.Permit
              RefreshOperateRemark();
         }
 
+        /// <summary>
+        /// Shows the selected page's operate remark; a kind without one shows nothing.
+        /// </summary>
         private void RefreshOperateRemark()
         {
-            throw new NotImplementedException();
+            memoRemark.Text = tabCtrl.SelectedTab == null ? "" : (string)tabCtrl.SelectedTab.Tag;
+        }
+        //
+        private void tabCtrl_FirstLoadData(object sender, TabPageChangedEventArgs e)
+        {
+            if (tabCtrl.SelectedTab != null)
+                ((MsgMngUCBase)tabCtrl.SelectedTab.Controls[0]).CheckAndFirstLoadData();
         }
 
         #endregion

@@ -1,4 +1,3 @@
-using System;
 using JalletixC.Surface.Controls;
 using JalletixC.Surface.Forms;
 using JalletixC.Surface.Mediator;
@@ -46,12 +45,33 @@ namespace DalvoVex.Sys.Permit
         #endregion
         //
 
-        protected DataTable DefaultMsgTable { get; }
+        protected DataTable DefaultMsgTable { get { return ((FsysNotifyMsgMngForm)FindForm()).DefaultMsgTable; } }
         //
 
+        private bool firstLoaded;
+        /// <summary>
+        /// Loads the control's data once, the first time it is asked for, where the control has a
+        /// first load.
+        /// </summary>
         protected virtual void DoCheckAndFirstLoadData()
         {
-            throw new NotImplementedException();
+            if (firstLoaded || !GetIsFirstLoad())
+                return;
+            firstLoaded = true;
+            DoInitializeData();
+        }
+        //
+        /// <summary>
+        /// Binds a view of the manager's messages to the binding source, filtered there to one kind
+        /// (the message type's name), newest first.
+        /// </summary>
+        protected DataView BindMsgView(BindingSource bindingSource, System.Type msgType)
+        {
+            DataView view = new DataView(DefaultMsgTable);
+            bindingSource.DataSource = view;
+            bindingSource.Filter = "Kind = '" + msgType.Name + "'";
+            bindingSource.Sort = "Time DESC";
+            return view;
         }
         //
         protected virtual bool GetIsFirstLoad()

@@ -1,4 +1,4 @@
-using System;
+using JalletixC.Surface.Controls;
 
 namespace DalvoVex.Sys.Permit
 {
@@ -6,7 +6,20 @@ namespace DalvoVex.Sys.Permit
     {
         private void InitializeComponent()
         {
-            throw new NotImplementedException();
+            this.gridIntraMsg = new AGridControl();
+            this.bindingSrcIntraMsg = new JalletixC.Surface.Forms.JalletixBindingSource();
+            //
+            // gridIntraMsg
+            //
+            this.gridIntraMsg.DataSource = this.bindingSrcIntraMsg;
+            this.gridIntraMsg.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridIntraMsg.Name = "gridIntraMsg";
+            this.gridIntraMsg.ReadOnly = true;
+            //
+            // UCBillRemindData
+            //
+            this.Controls.Add(this.gridIntraMsg);
+            this.Name = "UCBillRemindData";
         }
     }
 }

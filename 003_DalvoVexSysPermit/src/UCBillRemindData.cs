@@ -1,3 +1,4 @@
+using ElveVel.Surface.Base;
 using JalletixC.Surface.Controls;
 using System.Data;
 using JalletixC.Surface.Forms;
@@ -39,5 +40,18 @@ namespace DalvoVex.Sys.Permit
             
         }
         #endregion
+        //
+        protected override bool GetIsFirstLoad()
+        {
+            return true;
+        }
+        //
+        /// <summary>
+        /// Shows the bill reminders of the manager's message table.
+        /// </summary>
+        protected override void DoInitializeData()
+        {
+            intraMsgTable = BindMsgView(bindingSrcIntraMsg, typeof(BillRemindMsgObject));
+        }
     }
 }

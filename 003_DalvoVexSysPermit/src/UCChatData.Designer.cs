@@ -1,4 +1,4 @@
-using System;
+using JalletixC.Surface.Controls;
 
 namespace DalvoVex.Sys.Permit
 {
@@ -6,7 +6,20 @@ namespace DalvoVex.Sys.Permit
     {
         private void InitializeComponent()
         {
-            throw new NotImplementedException();
+            this.gridChatMsg = new AGridControl();
+            this.bindingSrcChatMsg = new JalletixC.Surface.Forms.JalletixBindingSource();
+            //
+            // gridChatMsg
+            //
+            this.gridChatMsg.DataSource = this.bindingSrcChatMsg;
+            this.gridChatMsg.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridChatMsg.Name = "gridChatMsg";
+            this.gridChatMsg.ReadOnly = true;
+            //
+            // UCChatData
+            //
+            this.Controls.Add(this.gridChatMsg);
+            this.Name = "UCChatData";
         }
     }
 }

@@ -1,3 +1,4 @@
+using JalletixC.Surface.Bus;
 using JalletixC.Surface.Controls;
 using System.Windows.Forms;
 using JalletixC.Comm.Sys;
@@ -32,5 +33,18 @@ namespace DalvoVex.Sys.Permit
             gridChatMsg.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
         }
         #endregion
+        //
+        protected override bool GetIsFirstLoad()
+        {
+            return true;
+        }
+        //
+        /// <summary>
+        /// Shows the chat messages of the manager's message table.
+        /// </summary>
+        protected override void DoInitializeData()
+        {
+            chatMsgTable = BindMsgView(bindingSrcChatMsg, typeof(JalletixChatMsgObject));
+        }
     }
 }

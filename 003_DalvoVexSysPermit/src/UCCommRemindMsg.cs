@@ -1,3 +1,4 @@
+using ElveVel.Surface.Base;
 using System.Data;
 using JalletixC.Surface.Controls;
 using JalletixC.Surface.Forms;
@@ -38,5 +39,18 @@ namespace DalvoVex.Sys.Permit
             gridCommRemind.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
         }
         #endregion
+        //
+        protected override bool GetIsFirstLoad()
+        {
+            return true;
+        }
+        //
+        /// <summary>
+        /// Shows the common reminders of the manager's message table.
+        /// </summary>
+        protected override void DoInitializeData()
+        {
+            intraMsgTable = BindMsgView(bindingSrcCommRemind, typeof(CommRemindMsgObject));
+        }
     }
 }

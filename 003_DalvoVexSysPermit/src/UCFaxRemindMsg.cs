@@ -1,3 +1,4 @@
+using ElveVel.Comm.Utils;
 using System.Data;
 using JalletixC.Surface.Controls;
 using JalletixC.Surface.Forms;
@@ -34,5 +35,18 @@ namespace DalvoVex.Sys.Permit
             gridCommRemind.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
         }
         #endregion
+        //
+        protected override bool GetIsFirstLoad()
+        {
+            return true;
+        }
+        //
+        /// <summary>
+        /// Shows the fax reminders of the manager's message table.
+        /// </summary>
+        protected override void DoInitializeData()
+        {
+            intraMsgTable = BindMsgView(bindingSrcCommRemind, typeof(FaxRemindMsgObject));
+        }
     }
 }

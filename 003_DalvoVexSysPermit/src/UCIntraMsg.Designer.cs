@@ -1,4 +1,3 @@
-using System;
 using JalletixC.Surface.Controls;
 
 namespace DalvoVex.Sys.Permit
@@ -18,7 +17,20 @@ namespace DalvoVex.Sys.Permit
 
         private void InitializeComponent()
         {
-            throw new NotImplementedException();
+            this.gridIntraMsg = new AGridControl();
+            this.bindingSrcIntraMsg = new JalletixC.Surface.Forms.JalletixBindingSource();
+            //
+            // gridIntraMsg
+            //
+            this.gridIntraMsg.DataSource = this.bindingSrcIntraMsg;
+            this.gridIntraMsg.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridIntraMsg.Name = "gridIntraMsg";
+            this.gridIntraMsg.ReadOnly = true;
+            //
+            // UCIntraMsg
+            //
+            this.Controls.Add(this.gridIntraMsg);
+            this.Name = "UCIntraMsg";
         }
     }
 }

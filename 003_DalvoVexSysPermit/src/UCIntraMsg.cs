@@ -1,3 +1,4 @@
+using JalletixC.Surface.Bus;
 using JalletixC.Surface.Controls;
 using System.Windows.Forms;
 using JalletixC.Comm.Sys;
@@ -28,5 +29,18 @@ namespace DalvoVex.Sys.Permit
            
         }
         #endregion
+        //
+        protected override bool GetIsFirstLoad()
+        {
+            return true;
+        }
+        //
+        /// <summary>
+        /// Shows the data-send messages of the manager's message table.
+        /// </summary>
+        protected override void DoInitializeData()
+        {
+            intraMsgTable = BindMsgView(bindingSrcIntraMsg, typeof(JalletixDataMsgObject));
+        }
     }
 }

@@ -1,4 +1,4 @@
-using System;
+using JalletixC.Surface.Controls;
 
 namespace DalvoVex.Sys.Permit
 {
@@ -6,7 +6,20 @@ namespace DalvoVex.Sys.Permit
     {
         private void InitializeComponent()
         {
-            throw new NotImplementedException();
+            this.gridCommRemind = new AGridControl();
+            this.bindingSrcCommRemind = new JalletixC.Surface.Forms.JalletixBindingSource();
+            //
+            // gridCommRemind
+            //
+            this.gridCommRemind.DataSource = this.bindingSrcCommRemind;
+            this.gridCommRemind.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridCommRemind.Name = "gridCommRemind";
+            this.gridCommRemind.ReadOnly = true;
+            //
+            // UCWorkPlanRemindMsg
+            //
+            this.Controls.Add(this.gridCommRemind);
+            this.Name = "UCWorkPlanRemindMsg";
         }
     }
 }

@@ -1,4 +1,4 @@
-using System;
+using JalletixC.Surface.Controls;
 
 namespace DalvoVex.Sys.Permit
 {
@@ -6,7 +6,20 @@ namespace DalvoVex.Sys.Permit
     {
         private void InitializeComponent()
         {
-            throw new NotImplementedException();
+            this.gridWorkflow = new AGridControl();
+            this.bindingSrcWorkflow = new JalletixC.Surface.Forms.JalletixBindingSource();
+            //
+            // gridWorkflow
+            //
+            this.gridWorkflow.DataSource = this.bindingSrcWorkflow;
+            this.gridWorkflow.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridWorkflow.Name = "gridWorkflow";
+            this.gridWorkflow.ReadOnly = true;
+            //
+            // UCWorkflowMsg
+            //
+            this.Controls.Add(this.gridWorkflow);
+            this.Name = "UCWorkflowMsg";
         }
     }
 }

@@ -1,3 +1,4 @@
+using ElveVel.Surface.Base;
 using JalletixC.Surface.Controls;
 using System.Data;
 using JalletixC.Surface.Forms;
@@ -41,5 +42,18 @@ namespace DalvoVex.Sys.Permit
             gridWorkflow.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
         }
         #endregion
+        //
+        protected override bool GetIsFirstLoad()
+        {
+            return true;
+        }
+        //
+        /// <summary>
+        /// Shows the workflow messages of the manager's message table.
+        /// </summary>
+        protected override void DoInitializeData()
+        {
+            intraMsgTable = BindMsgView(bindingSrcWorkflow, typeof(WorkflowMsgObject));
+        }
     }
 }

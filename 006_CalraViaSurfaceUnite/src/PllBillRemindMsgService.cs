@@ -79,6 +79,28 @@ namespace CalraVia.Surface.Unite
         }
       
         /// <summary>
+        /// Keeps each bill reminder that the notify bus delivers, under the writer lock, and raises
+        /// ReceiveRemindMessage.
+        /// </summary>
+        protected override void DoReceiveMessage(object msg)
+        {
+            BillRemindMsgObject remindObject = msg as BillRemindMsgObject;
+            if (remindObject == null)
+                return;
+            listLock.AcquireWriterLock(Timeout.Infinite);
+            try
+            {
+                _remindObjs.Add(remindObject);
+            }
+            finally
+            {
+                listLock.ReleaseWriterLock();
+            }
+            if (ReceiveRemindMessage != null)
+                ReceiveRemindMessage(remindObject);
+        }
+
+        /// <summary>
         /// Makes sure Interface_Command_MC.Startup has run before the service is first used.
         /// </summary>
         static PllBillRemindMsgService()

@@ -35,6 +35,16 @@ namespace CalraVia.Surface.Unite
         }
         public event ReceiveCommRemindMessageDelegate ReceiveRemindMessage;
         /// <summary>
+        /// Raises ReceiveRemindMessage for each common reminder that the notify bus delivers.
+        /// </summary>
+        protected override void DoReceiveMessage(object msg)
+        {
+            CommRemindMsgObject remindObject = msg as CommRemindMsgObject;
+            if (remindObject != null && ReceiveRemindMessage != null)
+                ReceiveRemindMessage(remindObject);
+        }
+
+        /// <summary>
         /// Makes sure Interface_Command_MC.Startup has run before the service is first used.
         /// </summary>
         static PllCommRemindMsgService()

@@ -34,6 +34,16 @@ namespace CalraVia.Surface.Unite
         }
         public event ReceiveFaxRemindMessageDelegate ReceiveRemindMessage;
         /// <summary>
+        /// Raises ReceiveRemindMessage for each fax reminder that the notify bus delivers.
+        /// </summary>
+        protected override void DoReceiveMessage(object msg)
+        {
+            FaxRemindMsgObject remindObject = msg as FaxRemindMsgObject;
+            if (remindObject != null && ReceiveRemindMessage != null)
+                ReceiveRemindMessage(remindObject);
+        }
+
+        /// <summary>
         /// Makes sure Interface_Command_MC.Startup has run before the service is first used.
         /// </summary>
         static PllFaxRemindMsgService()

@@ -64,6 +64,16 @@ namespace CalraVia.Surface.Unite
         }
         public event ReceiveWorkPlanRemindMessageDelegate ReceiveRemindMessage; 
         /// <summary>
+        /// Raises ReceiveRemindMessage for each work-plan reminder that the notify bus delivers.
+        /// </summary>
+        protected override void DoReceiveMessage(object msg)
+        {
+            WorkPlanRemindMsgObject remindObject = msg as WorkPlanRemindMsgObject;
+            if (remindObject != null && ReceiveRemindMessage != null)
+                ReceiveRemindMessage(remindObject);
+        }
+
+        /// <summary>
         /// Makes sure Interface_Command_MC.Startup has run before the service is first used.
         /// </summary>
         static PllWorkPlanRemindMsgService()

@@ -59,6 +59,28 @@ namespace CalraVia.Surface.Unite
         public event ReceiveFlowMessageDelegate ReceiveFlowMessage;
      
         /// <summary>
+        /// Keeps each workflow message that the notify bus delivers, under the writer lock, and raises
+        /// ReceiveFlowMessage.
+        /// </summary>
+        protected override void DoReceiveMessage(object msg)
+        {
+            WorkflowMsgObject remindObject = msg as WorkflowMsgObject;
+            if (remindObject == null)
+                return;
+            listLock.AcquireWriterLock(Timeout.Infinite);
+            try
+            {
+                _remindObjs.Add(remindObject);
+            }
+            finally
+            {
+                listLock.ReleaseWriterLock();
+            }
+            if (ReceiveFlowMessage != null)
+                ReceiveFlowMessage(remindObject);
+        }
+
+        /// <summary>
         /// Makes sure Interface_Command_MC.Startup has run before the service is first used.
         /// </summary>
         static PllWorkflowMsgService()

@@ -56,6 +56,10 @@ namespace ElveVel.Comm.Utils
         [DefaultValue(PllFaxRemindKind.Send)]
         public PllFaxRemindKind RemindKind
         {
+            get
+            {
+                return this._remindKind;
+            }
             set
             {
                 this._remindKind = value;
@@ -65,6 +69,10 @@ namespace ElveVel.Comm.Utils
         [DefaultValue("")]
         public string Sender
         {
+            get
+            {
+                return this._sender;
+            }
             set
             {
                 this._sender = value;
@@ -74,6 +82,10 @@ namespace ElveVel.Comm.Utils
         [DefaultValue("")]
         public string WarnId
         {
+            get
+            {
+                return this._warnId;
+            }
             set
             {
                 this._warnId = value;
@@ -83,6 +95,10 @@ namespace ElveVel.Comm.Utils
         [DefaultValue("")]
         public string MsgContent
         {
+            get
+            {
+                return this._msgContent;
+            }
             set
             {
                 this._msgContent = value;

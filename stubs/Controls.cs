@@ -21,7 +21,6 @@ namespace JalletixC.Surface.Controls
     public class APkTextEdit : TextBox { }
     public class ACheckEdit : CheckBox { }
     public class AComboBoxEdit : ComboBox { }
-    public class APickDataEdit : ComboBox { }
     public class ADateEdit : DateTimePicker { }
     public class AIntDateEdit : DateTimePicker { }
     public class ANumericEdit : NumericUpDown { }
@@ -58,6 +57,29 @@ namespace JalletixC.Surface.Controls
     public class JalletixGridView : Component { }
     public class JalletixGridColumn : DataGridViewTextBoxColumn { }
     public class JalletixTreeListColumn : DataGridViewTextBoxColumn { }
+
+    /// <summary>A pick list whose EditValue is the selected value.</summary>
+    public class APickDataEdit : ComboBox
+    {
+        public APickDataEdit()
+        {
+            DropDownStyle = ComboBoxStyle.DropDownList;
+        }
+
+        public object EditValue
+        {
+            get { return SelectedValue ?? SelectedItem; }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (EditValueChanged != null)
+                EditValueChanged(this, e);
+        }
+    }
 
     /// <summary>A tab control that reports each change of the selected page.</summary>
     public class ATabControl : TabControl

@@ -3,6 +3,7 @@ using JalletixC.Surface.Forms;
 using JalletixC.Surface.Controls;
 using JalletixC.Comm.Utils;
 using JalletixC.Comm.Sys;
+using JalletixC.Comm.Services;
 
 namespace DalvoVex.Sys.Permit
 {
@@ -31,9 +32,23 @@ namespace DalvoVex.Sys.Permit
             RefreshTradeKinds();
         }
 
+        /// <summary>
+        /// Lists the trade kinds of the chosen language.
+        /// </summary>
         private void RefreshTradeKinds()
         {
-            throw new NotImplementedException();
+            pickTradeKind.Items.Clear();
+            foreach (System.Data.DataRow row in JalletixApplicationServer.GetTable("TradeKind").Rows)
+                if (Equals(row["LangId"], pickLangEdit.EditValue))
+                    pickTradeKind.Items.Add(row["TradeKindName"]);
+        }
+        //
+        public ExportOptionForm()
+        {
+            InitializeComponent();
+            pickLangEdit.DisplayMember = "LangName";
+            pickLangEdit.ValueMember = "LangId";
+            pickLangEdit.DataSource = JalletixApplicationServer.GetTable("Language");
         }
     }
 }

@@ -73,9 +73,13 @@ namespace DalvoVex.Sys.Permit
             DoGetClientData();
         }
 
+        /// <summary>
+        /// Fills clientTable with the connected clients and shows it in girdClients.
+        /// </summary>
         private void DoGetClientData()
         {
-            throw new NotImplementedException();
+            clientTable = JalletixApplicationServer.GetClientTable();
+            bindingSourceClients.DataSource = clientTable;
         }
       
         #endregion
@@ -84,6 +88,7 @@ namespace DalvoVex.Sys.Permit
         //
         public FsysLockManagerForm()
         {
+            InitializeComponent();
            
         }
         #endregion

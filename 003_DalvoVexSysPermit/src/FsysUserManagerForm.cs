@@ -80,9 +80,13 @@ namespace DalvoVex.Sys.Permit
             DoGetClientData();
         }
 
+        /// <summary>
+        /// Fills clientTable with the connected clients and shows it in girdClients.
+        /// </summary>
         private void DoGetClientData()
         {
-            throw new NotImplementedException();
+            clientTable = JalletixApplicationServer.GetClientTable();
+            bindingSourceClients.DataSource = clientTable;
         }
       
         #endregion
@@ -91,6 +95,7 @@ namespace DalvoVex.Sys.Permit
         //
         public FsysUserManagerForm()
         {
+            InitializeComponent();
            
         }
         #endregion

@@ -79,12 +79,29 @@ namespace DalvoVex.Sys.Permit
 
         private void LoadServerData()
         {
-            throw new NotImplementedException();
+            serverTable = GetSchemeTable(JalletixApplicationServer.ServerSchemeFolder);
+            bindingSourceServer.DataSource = serverTable;
         }
-
+        //
         private void LoadClientData()
         {
-            throw new NotImplementedException();
+            clientTable = GetSchemeTable(JalletixApplicationServer.ClientSchemeFolder);
+            bindingSourceClients.DataSource = clientTable;
+        }
+        //
+        /// <summary>
+        /// The scheme files of a folder (name, size, time); a missing folder has none.
+        /// </summary>
+        private static System.Data.DataTable GetSchemeTable(string folder)
+        {
+            System.Data.DataTable table = new System.Data.DataTable("Schemes");
+            table.Columns.Add("Name", typeof(string));
+            table.Columns.Add("Size", typeof(long));
+            table.Columns.Add("Time", typeof(DateTime));
+            if (System.IO.Directory.Exists(folder))
+                foreach (System.IO.FileInfo file in new System.IO.DirectoryInfo(folder).GetFiles())
+                    table.Rows.Add(file.Name, file.Length, file.LastWriteTime);
+            return table;
         }
         //
         #endregion
@@ -93,6 +110,7 @@ namespace DalvoVex.Sys.Permit
         //
         public FsysUserSchemeForm()
         {
+            InitializeComponent();
             
 
         }

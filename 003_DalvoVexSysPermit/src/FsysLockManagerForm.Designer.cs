@@ -1,0 +1,58 @@
+using System.Windows.Forms;
+using JalletixC.Surface.Controls;
+using JalletixC.Surface.Forms;
+
+namespace DalvoVex.Sys.Permit
+{
+    partial class FsysLockManagerForm
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.aPanelControl1 = new APanelControl();
+            this.btnLoad = new ASimpleButton();
+            this.aTabControl1 = new ATabControl();
+            this.pageClientInfo = new ATabPage();
+            this.girdClients = new AGridControl();
+            this.bindingSourceClients = new JalletixBindingSource(this.components);
+            //
+            // aPanelControl1
+            //
+            this.aPanelControl1.Controls.Add(this.btnLoad);
+            this.aPanelControl1.Dock = DockStyle.Top;
+            this.aPanelControl1.Height = 36;
+            //
+            // btnLoad
+            //
+            this.btnLoad.Location = new System.Drawing.Point(6, 6);
+            this.btnLoad.Name = "btnLoad";
+            this.btnLoad.Text = "加载";
+            this.btnLoad.Click += new System.EventHandler(this.btnLoad_Click);
+            //
+            // aTabControl1
+            //
+            this.aTabControl1.Controls.Add(this.pageClientInfo);
+            this.aTabControl1.Dock = DockStyle.Fill;
+            //
+            // pageClientInfo
+            //
+            this.pageClientInfo.Controls.Add(this.girdClients);
+            this.pageClientInfo.Text = "客户端信息";
+            //
+            // girdClients
+            //
+            this.girdClients.DataSource = this.bindingSourceClients;
+            this.girdClients.Dock = DockStyle.Fill;
+            this.girdClients.Name = "girdClients";
+            this.girdClients.ReadOnly = true;
+            //
+            // FsysLockManagerForm
+            //
+            this.ClientSize = new System.Drawing.Size(700, 420);
+            this.Controls.Add(this.aTabControl1);
+            this.Controls.Add(this.aPanelControl1);
+            this.Name = "FsysLockManagerForm";
+            this.Text = "锁定管理";
+        }
+    }
+}

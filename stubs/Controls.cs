@@ -2,8 +2,11 @@
 // DevExpress editors and grids; each is built on the Windows Forms control that matches.
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
+using DevExpress.XtraPivotGrid;
+using JalletixC.Surface.Controls.GTP;
 using DevExpress.XtraTab;
 
 namespace JalletixC.Surface.Controls
@@ -22,7 +25,16 @@ namespace JalletixC.Surface.Controls
     public class ACheckEdit : CheckBox { }
     public class AComboBoxEdit : ComboBox { }
     public class ADateEdit : DateTimePicker { }
-    public class AIntDateEdit : DateTimePicker { }
+    /// <summary>A date that may be left empty: unchecked, it has none.</summary>
+    public class AIntDateEdit : DateTimePicker
+    {
+        public AIntDateEdit()
+        {
+            Format = DateTimePickerFormat.Short;
+            ShowCheckBox = true;
+            Checked = false;
+        }
+    }
     public class ANumericEdit : NumericUpDown { }
     public class ASpinEdit : NumericUpDown { }
     public class ARadioGroup : Panel { }
@@ -34,22 +46,69 @@ namespace JalletixC.Surface.Controls
     public class ABarManager : Component { }
     public class ATabPage : XtraTabPage { }
     public class ATreeList : DataGridView { }
-    public class APivotGridControl : DataGridView
+    /// <summary>A pivot grid, shown as a plain grid of its data source's rows.</summary>
+    public class APivotGridControl : AGridControl
     {
+        public event PivotCustomDrawFieldValueEventHandler CustomDrawFieldValue;
+
+        /// <summary>Binds its data source anew, in a new binding context, so that a source read at binding shows the current rows.</summary>
         public void RefreshData()
         {
-            throw new NotImplementedException();
+            object source = DataSource;
+            DataSource = null;
+            BindingContext = new BindingContext();
+            DataSource = source;
+        }
+
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.RowIndex < 0 && CustomDrawFieldValue != null)
+                CustomDrawFieldValue(this, new PivotCustomDrawFieldValueEventArgs());
         }
     }
 
-    /// <summary>A gantt chart of time items.</summary>
-    public class AGantt : Control
+    /// <summary>A gantt chart, listed: one time item for each row of its work list.</summary>
+    public class AGantt : ListBox
     {
-        public bool LinkCreateMode { get; private set; }
+        private BindingSource works;
 
+        public string TextMember { get; set; }
+        public string BeginMember { get; set; }
+        public string EndMember { get; set; }
+        public bool LinkCreateMode { get; private set; }
+        public event Action<TimeItem> TimeItemDoubleClick;
+
+        /// <summary>The work rows shown, listed anew whenever they change.</summary>
+        public BindingSource Works
+        {
+            set
+            {
+                works = value;
+                works.ListChanged += (s, e) => ListTimeItems();
+                ListTimeItems();
+            }
+        }
+
+        private void ListTimeItems()
+        {
+            Items.Clear();
+            foreach (DataRowView row in works.List)
+                Items.Add(new TimeItem(row, Convert.ToString(row[TextMember]), (DateTime)row[BeginMember], (DateTime)row[EndMember]));
+        }
+
+        /// <summary>In link-create mode the next two items picked make a link.</summary>
         public void EnterLinkCreateMode(bool enter)
         {
             LinkCreateMode = enter;
+            Cursor = enter ? Cursors.Cross : Cursors.Default;
+        }
+
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            if (SelectedItem != null && TimeItemDoubleClick != null)
+                TimeItemDoubleClick((TimeItem)SelectedItem);
         }
     }
     public class RepositoryItemAMemoExEdit : Component { }
@@ -168,5 +227,25 @@ namespace JalletixC.Surface.Controls
 
 namespace JalletixC.Surface.Controls.GTP
 {
-    public class TimeItem { }
+    /// <summary>A gantt item: a work row with its text and time span.</summary>
+    public class TimeItem
+    {
+        public TimeItem(DataRowView row, string text, DateTime begin, DateTime end)
+        {
+            Row = row;
+            Text = text;
+            Begin = begin;
+            End = end;
+        }
+
+        public DataRowView Row { get; }
+        public string Text { get; }
+        public DateTime Begin { get; }
+        public DateTime End { get; }
+
+        public override string ToString()
+        {
+            return Text + "  " + Begin.ToShortDateString() + " ~ " + End.ToShortDateString();
+        }
+    }
 }

@@ -62,6 +62,7 @@ namespace DevExpress.XtraNavBar
 namespace DevExpress.XtraPivotGrid
 {
     public class PivotCustomDrawFieldValueEventArgs : EventArgs { }
+    public delegate void PivotCustomDrawFieldValueEventHandler(object sender, PivotCustomDrawFieldValueEventArgs e);
 }
 
 namespace DevExpress.XtraTab

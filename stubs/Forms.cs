@@ -1,11 +1,30 @@
 // Stand-in for the client framework's forms (JalletixC.Surface.Forms), built on Windows Forms.
+using System.Collections;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
+using JalletixC.Comm.Services;
+using JalletixC.Comm.Sys;
 using JalletixC.Surface.Bus;
 
 namespace JalletixC.Surface.Forms
 {
-    public class JalletixForm : Form, IJalletixForm { }
+    public class JalletixForm : Form, IJalletixForm
+    {
+        private string functionId;
+
+        /// <summary>The function the form opens: set by the host, else the form's own registration.</summary>
+        public string FunctionId
+        {
+            get
+            {
+                return functionId ?? GetType().GetCustomAttributes(typeof(JalletixFunctionAssemblyInstAttribute), false)
+                    .Cast<JalletixFunctionAssemblyInstAttribute>().Select(a => a.FunctionId).FirstOrDefault();
+            }
+            set { functionId = value; }
+        }
+    }
+
     public class JalletixSizeForm : JalletixForm { }
 
     public class JalletixExecFuncForm : JalletixForm
@@ -59,6 +78,32 @@ namespace JalletixC.Surface.Forms
     {
         protected virtual void OnJalletixInitializeComponent(IContainer components)
         {
+        }
+
+        /// <summary>The rows of the data file's table named after the form's function, read at each binding.</summary>
+        protected IListSource AnalysisDataSource
+        {
+            get { return new AnalysisData(this); }
+        }
+
+        private class AnalysisData : IListSource
+        {
+            private readonly JalletixForm form;
+
+            public AnalysisData(JalletixForm form)
+            {
+                this.form = form;
+            }
+
+            public bool ContainsListCollection
+            {
+                get { return false; }
+            }
+
+            public IList GetList()
+            {
+                return JalletixApplicationServer.GetTable(form.FunctionId).DefaultView;
+            }
         }
     }
 

@@ -106,6 +106,96 @@ namespace HouseSaleMF.Com.Comm
         private JalletixC.Surface.Controls.ALabelControl aLabelControl12;
         private System.ComponentModel.IContainer components = null;
 
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.panel1 = new JalletixC.Surface.Controls.APanelControl();
+            this.aLabelControl1 = new JalletixC.Surface.Controls.ALabelControl();
+            this.aIntDateEdit1 = new JalletixC.Surface.Controls.AIntDateEdit();
+            this.tabCtrl = new JalletixC.Surface.Controls.ATabControl();
+            this.tabPageGantt = new JalletixC.Surface.Controls.ATabPage();
+            this.gantt1 = new JalletixC.Surface.Controls.AGantt();
+            this.tabPageTask = new JalletixC.Surface.Controls.ATabPage();
+            this.gridTask = new JalletixC.Surface.Controls.AGridControl();
+            this.tabPageWork = new JalletixC.Surface.Controls.ATabPage();
+            this.gridWork = new JalletixC.Surface.Controls.AGridControl();
+            this.pageLink = new JalletixC.Surface.Controls.ATabPage();
+            this.gridLink = new JalletixC.Surface.Controls.AGridControl();
+            this.bindingSourceTask = new JalletixC.Surface.Forms.JalletixBindingSource(this.components);
+            this.bindingSourceWork = new JalletixC.Surface.Forms.JalletixBindingSource(this.components);
+            this.bindingSourceLink = new JalletixC.Surface.Forms.JalletixBindingSource(this.components);
+            this.contextMenuStrip1 = new ContextMenuStrip(this.components);
+            this.newTaskCollectionToolStripMenuItem = new ToolStripMenuItem("新建任务组", null, this.newTaskCollectionToolStripMenuItem_Click);
+            this.newWorkItemToolStripMenuItem = new ToolStripMenuItem("新建工作项", null, this.newWorkItemToolStripMenuItem_Click);
+            this.newMilestoneToolStripMenuItem = new ToolStripMenuItem("新建里程碑", null, this.newMilestoneToolStripMenuItem_Click);
+            this.newTaskRelationToolStripMenuItem = new ToolStripMenuItem("新建关系", null, this.newTaskRelationToolStripMenuItem_Click);
+            //
+            // panel1
+            //
+            this.panel1.Controls.Add(this.aIntDateEdit1);
+            this.panel1.Controls.Add(this.aLabelControl1);
+            this.panel1.Dock = DockStyle.Top;
+            this.panel1.Height = 34;
+            this.aLabelControl1.Location = new System.Drawing.Point(6, 9);
+            this.aLabelControl1.Text = "开始日期";
+            this.aIntDateEdit1.Location = new System.Drawing.Point(110, 6);
+            this.aIntDateEdit1.Name = "aIntDateEdit1";
+            //
+            // contextMenuStrip1
+            //
+            this.contextMenuStrip1.Items.AddRange(new ToolStripItem[] {
+                this.newTaskCollectionToolStripMenuItem, this.newWorkItemToolStripMenuItem,
+                this.newMilestoneToolStripMenuItem, this.newTaskRelationToolStripMenuItem});
+            //
+            // tabCtrl
+            //
+            this.tabCtrl.Controls.Add(this.tabPageGantt);
+            this.tabCtrl.Controls.Add(this.tabPageTask);
+            this.tabCtrl.Controls.Add(this.tabPageWork);
+            this.tabCtrl.Controls.Add(this.pageLink);
+            this.tabCtrl.Dock = DockStyle.Fill;
+            this.tabCtrl.Name = "tabCtrl";
+            this.tabPageGantt.Controls.Add(this.gantt1);
+            this.tabPageGantt.Text = "甘特图";
+            this.tabPageTask.Controls.Add(this.gridTask);
+            this.tabPageTask.Text = "任务";
+            this.tabPageWork.Controls.Add(this.gridWork);
+            this.tabPageWork.Text = "工作项";
+            this.pageLink.Controls.Add(this.gridLink);
+            this.pageLink.Text = "关系";
+            //
+            // gantt1
+            //
+            this.gantt1.ContextMenuStrip = this.contextMenuStrip1;
+            this.gantt1.Dock = DockStyle.Fill;
+            this.gantt1.Name = "gantt1";
+            this.gantt1.TimeItemDoubleClick += new System.Action<TimeItem>(this.gantt1_TimeItemDoubleClick);
+            //
+            // gridTask, gridWork, gridLink
+            //
+            this.gridTask.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridTask.DataSource = this.bindingSourceTask;
+            this.gridTask.Dock = DockStyle.Fill;
+            this.gridTask.Name = "gridTask";
+            this.gridWork.DataSource = this.bindingSourceWork;
+            this.gridWork.Dock = DockStyle.Fill;
+            this.gridWork.Name = "gridWork";
+            this.gridLink.DataSource = this.bindingSourceLink;
+            this.gridLink.Dock = DockStyle.Fill;
+            this.gridLink.Name = "gridLink";
+            //
+            // FhousePlanScheduleForm
+            //
+            this.ClientSize = new System.Drawing.Size(900, 560);
+            this.Controls.Add(this.tabCtrl);
+            this.Controls.Add(this.panel1);
+            this.Name = "FhousePlanScheduleForm";
+            this.Text = "计划进度";
+            this.ToolBar.Items.Add("新增任务", null, this.toolItemAddNewTask_Click);
+            this.ToolBar.Items.Add("读取", null, this.toolItemLoadFromFile_Click);
+            this.ToolBar.Items.Add("保存", null, this.toolItemSaveToFile_Click);
+        }
+
         private void newTaskCollectionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AddTask(true, -1);

@@ -4,6 +4,7 @@ using JalletixC.Surface.Controls;
 using System.ComponentModel;
 using JalletixC.Surface.Forms;
 using JalletixC.Comm.Sys;
+using JalletixC.Comm.Services;
 using JalletixC.Comm.Model;
 using JalletixC.Surface.Mediator;
 using System.Data;
@@ -43,9 +44,23 @@ namespace HouseSaleMF.Com.Comm
             ReturnData();
         }
 
+        /// <summary>
+        /// The sale order that OK handed back: the focused row.
+        /// </summary>
+        public DataRow ReturnRow { get; private set; }
+
         private void ReturnData()
         {
-            throw new NotImplementedException();
+            ReturnRow = ((DataRowView)bdsMaster.Current).Row;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        public FhouseSelSaleOrderForm()
+        {
+            InitializeComponent();
+            fMasterTab = JalletixApplicationServer.GetTable("SaleOrder");
+            bdsMaster.DataSource = fMasterTab;
         }
 
         /// <summary>

@@ -6,8 +6,13 @@ using JalletixC.Surface.Controls;
 
 namespace HouseSaleMF.Com.Comm
 {
-    internal class QuickAdjustPriceForm : JalletixForm
+    internal partial class QuickAdjustPriceForm : JalletixForm
     {
+        public QuickAdjustPriceForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Designer-built controls. The two spin edits bound a range of layers, and the numeric
         /// edits hold a base price and a price delta.

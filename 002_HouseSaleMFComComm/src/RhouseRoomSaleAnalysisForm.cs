@@ -9,8 +9,13 @@ using DevExpress.XtraPivotGrid;
 namespace HouseSaleMF.Com.Comm
 {
     [JalletixFunctionAssemblyInst(JalletixFunctionIdCategory.Analysis, "RhouseRoomSaleAnalysis")]
-    public class RhouseRoomSaleAnalysisForm : JalletixRptAnalysisForm
+    public partial class RhouseRoomSaleAnalysisForm : JalletixRptAnalysisForm
     {
+        public RhouseRoomSaleAnalysisForm()
+        {
+            InitializeComponent();
+        }
+
         private JalletixC.Surface.Controls.APanelControl aPanelControl1;
         private JalletixC.Surface.Controls.ASimpleButton btnPiror;
         private JalletixC.Surface.Controls.APanelControl aPanelControl2;

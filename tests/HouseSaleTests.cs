@@ -1,0 +1,152 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using HouseSaleMF.Com.Comm;
+using JalletixC.Comm.Utils;
+using JalletixC.Surface.Controls;
+using JalletixC.Surface.Forms;
+using JalletixC.Surface.Utils;
+using JalletixC.Surface.WinApi;
+using Xunit;
+
+public class HouseSaleTests
+{
+    static T Find<T>(Form form, string name) where T : Control
+    {
+        return (T)form.Controls.Find(name, true).Single();
+    }
+
+    static void Menu(AGantt gantt, string text)
+    {
+        gantt.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(item => item.Text == text).PerformClick();
+    }
+
+    /// <summary>The rows a grid shows, on its page brought to front.</summary>
+    static DataGridViewRow[] Shown(Form form, string grid)
+    {
+        AGridControl control = Find<AGridControl>(form, grid);
+        ((TabControl)control.Parent.Parent).SelectedTab = (TabPage)control.Parent;
+        return control.Rows.Cast<DataGridViewRow>().ToArray();
+    }
+
+    static JalletixOneRecordForm OpenPlanWithTaskAndWorks(DateTime begin)
+    {
+        JalletixOneRecordForm form = (JalletixOneRecordForm)JalletixClient.Open("FhousePlanSchedule");
+        form.Show();
+        AIntDateEdit beginDate = Find<AIntDateEdit>(form, "aIntDateEdit1");
+        beginDate.Value = begin;
+        beginDate.Checked = true;
+        AGantt gantt = Find<AGantt>(form, "gantt1");
+        Menu(gantt, "新建任务组");
+        Menu(gantt, "新建工作项");
+        Menu(gantt, "新建里程碑");
+        return form;
+    }
+
+    [Fact]
+    public void PlanScheduleAddsTasksWorkItemsAndMilestones()
+    {
+        DateTime begin = new DateTime(2026, 3, 2);
+        using (JalletixOneRecordForm form = OpenPlanWithTaskAndWorks(begin))
+        {
+            Assert.Equal("FhousePlanScheduleEventObject", form.EventObject.GetType().Name);
+            DataGridViewRow task = Shown(form, "gridTask").Single();
+            Assert.Equal(true, task.Cells["IsCollection"].Value);
+            Assert.Equal(-1, task.Cells["ParentRowIdNode"].Value);
+            DataGridViewRow[] works = Shown(form, "gridWork");
+            Assert.Equal(new object[] { false, true }, works.Select(row => row.Cells["IsMileStone"].Value));
+            Assert.All(works, row => Assert.Equal(task.Cells["RowId"].Value, row.Cells["ParentRowId"].Value));
+            Assert.All(works, row => Assert.Equal(begin, row.Cells["BeginTime"].Value));
+            AGantt gantt = Find<AGantt>(form, "gantt1");
+            Assert.Equal(2, gantt.Items.Count);
+
+            string message = null;
+            JalletixMessageBox.Handler = text => { message = text; return DialogResult.OK; };
+            Find<AIntDateEdit>(form, "aIntDateEdit1").Checked = false;
+            Menu(gantt, "新建工作项");
+            Assert.Equal(JalletixResourceManager.GetString(CommResxString.ErrBeginDateInvalidate), message);
+            Assert.Equal(2, gantt.Items.Count);
+
+            Menu(gantt, "新建关系");
+            Assert.True(gantt.LinkCreateMode);
+        }
+    }
+
+    [Fact]
+    public void WorkSettingsWriteBackToTheWorkRowAndAreReadOnlyUntilEdit()
+    {
+        using (JalletixOneRecordForm form = OpenPlanWithTaskAndWorks(new DateTime(2026, 3, 2)))
+        {
+            AGantt gantt = Find<AGantt>(form, "gantt1");
+            MethodInfo doubleClick = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            gantt.SelectedIndex = 0;
+            doubleClick.Invoke(gantt, new object[] { EventArgs.Empty });
+            Form readOnlySettings = form.OwnedForms.Single();
+            Assert.False(Find<TextBox>(readOnlySettings, "editWorkName").Parent.Enabled);
+            readOnlySettings.Close();
+
+            form.ToolBar.Items["Edit"].PerformClick();
+            gantt.SelectedIndex = 0;
+            doubleClick.Invoke(gantt, new object[] { EventArgs.Empty });
+            Form settings = form.OwnedForms.Single();
+            Assert.Equal("新工作项", Find<TextBox>(settings, "editWorkName").Text);
+            Find<TextBox>(settings, "editWorkName").Text = "打桩";
+            Find<DateTimePicker>(settings, "editDateEnd").Value = new DateTime(2026, 3, 20);
+            settings.Close();
+            DataRow work = ((DataRowView)Shown(form, "gridWork")[0].DataBoundItem).Row;
+            Assert.Equal("打桩", work["WorkName"]);
+            Assert.Equal(new DateTime(2026, 3, 20), work["EndTime"]);
+        }
+    }
+
+    [Fact]
+    public void SaleOrderPickerReturnsTheFocusedOrder()
+    {
+        FhouseSelSaleOrderForm form = (FhouseSelSaleOrderForm)JalletixClient.Open("FhouseSelSaleOrder");
+        form.Show();
+        DataGridView orders = Find<DataGridView>(form, "gcMaster");
+        Assert.Equal(3, orders.Rows.Count);
+        orders.CurrentCell = orders.Rows[1].Cells[0];
+        Find<Button>(form, "btnOK").PerformClick();
+        Assert.True(form.IsDisposed);
+        Assert.Equal("S002", form.ReturnRow["BillNo"]);
+    }
+
+    [Fact]
+    public void QuickAdjustCancelCloses()
+    {
+        Form form = JalletixClient.Open("QuickAdjustPriceForm");
+        form.Show();
+        Find<Button>(form, "btnCancel").PerformClick();
+        Assert.True(form.IsDisposed);
+    }
+
+    [Fact]
+    public void RoomSaleAnalysisShowsTheDataFileRowsAndRereadsThem()
+    {
+        string file = Path.GetTempFileName();
+        string row = "<RhouseRoomSaleAnalysis><Building>{0}</Building></RhouseRoomSaleAnalysis>";
+        File.WriteAllText(file, "<Data>" + string.Format(row, "A") + string.Format(row, "B") + "</Data>");
+        Environment.SetEnvironmentVariable("JALLETIX_DATA", file);
+        try
+        {
+            using (RhouseRoomSaleAnalysisForm form = (RhouseRoomSaleAnalysisForm)JalletixClient.Open("RhouseRoomSaleAnalysis"))
+            {
+                form.Show();
+                DataGridView pivot = Find<DataGridView>(form, "pivotGrid");
+                Assert.Equal(2, pivot.Rows.Count);
+                File.WriteAllText(file, "<Data>" + string.Format(row, "A") + string.Format(row, "B") + string.Format(row, "C") + "</Data>");
+                form.GridExViewRefresh();
+                Assert.Equal(new object[] { "A", "B", "C" }, pivot.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Building"].Value));
+            }
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("JALLETIX_DATA", null);
+            File.Delete(file);
+        }
+    }
+}

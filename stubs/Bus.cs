@@ -13,7 +13,11 @@ namespace JalletixC.Surface.Bus
     public class JalletixTransferEventArg : EventArgs { }
 
     /// <summary>A form that sends commands to the host's services.</summary>
-    public interface IJalletixForm { }
+    public interface IJalletixForm
+    {
+        string FunctionId { get; }
+        string BillNo { get; }
+    }
 
     [Serializable]
     public class JalletixChatMsgObject

@@ -31,7 +31,8 @@ namespace JalletixC.Surface.Utils
                     Assembly.LoadFrom(file);
             foreach (Type type in ModuleTypes().Where(typeof(JalletixSurfaceGroup).IsAssignableFrom))
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
-            JalletixApplicationServer.Login(Environment.GetEnvironmentVariable("JALLETIX_USER") ?? Environment.UserName, Environment.MachineName);
+            JalletixApplicationServer.Login(Environment.GetEnvironmentVariable("JALLETIX_USER") ?? Environment.UserName, Environment.MachineName,
+                Environment.GetEnvironmentVariable("JALLETIX_COMPANY") ?? "C01");
         }
 
         /// <summary>Types of the assemblies built on this host.</summary>
@@ -44,10 +45,10 @@ namespace JalletixC.Surface.Utils
         }
 
         /// <summary>
-        /// Opens the function registered under name (its form, its mediator, or both), else the
-        /// module form of that class name; an unknown name opens nothing.
+        /// Opens the function registered under name (its form, its mediator, or both) on the bill
+        /// given, else the module form of that class name; an unknown name opens nothing.
         /// </summary>
-        public static Form Open(string name)
+        public static Form Open(string name, string billNo = null)
         {
             Start();
             List<Type> types = ModuleTypes().ToList();
@@ -63,10 +64,30 @@ namespace JalletixC.Surface.Utils
             }
             Form form = formType == null ? new JalletixOneRecordForm() : (Form)Activator.CreateInstance(formType, true);
             if (form.Text.Length == 0)
-                form.Text = name;
+                form.Text = (name + " " + billNo).Trim();
+            JalletixForm jalletixForm = form as JalletixForm;
+            if (jalletixForm != null && registered.Count > 0)
+                jalletixForm.FunctionId = name;
+            if (jalletixForm != null)
+                jalletixForm.BillNo = billNo;
+            if (formType == null)
+                AddBillCommands((JalletixOneRecordForm)form);
             if (mediatorType != null)
                 Bind(mediatorType, name, (JalletixOneRecordForm)form);
             return form;
+        }
+
+        /// <summary>
+        /// One toolbar button for each public method of a registered service that takes the
+        /// sending form: the host's bill commands.
+        /// </summary>
+        private static void AddBillCommands(JalletixOneRecordForm form)
+        {
+            foreach (Type serviceClass in JalletixServiceRegistry.ServiceClasses)
+                foreach (MethodInfo command in serviceClass.GetMethods())
+                    if (command.GetParameters().Select(p => p.ParameterType).SequenceEqual(new[] { typeof(IJalletixForm) }))
+                        form.ToolBar.Items.Add(command.Name, null,
+                            (s, e) => command.Invoke(JalletixServiceRegistry.GetServiceInstance(serviceClass), new object[] { form })).Name = command.Name;
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraPivotGrid;
 using JalletixC.Surface.Controls.GTP;
 using DevExpress.XtraTab;
+using DevExpress.XtraTreeList;
 
 namespace JalletixC.Surface.Controls
 {
@@ -45,7 +46,26 @@ namespace JalletixC.Surface.Controls
     public class ADockManager : Component { }
     public class ABarManager : Component { }
     public class ATabPage : XtraTabPage { }
-    public class ATreeList : DataGridView { }
+    /// <summary>A tree list, shown flat: a row a node; FocusedNodeChanged follows the current row.</summary>
+    public class ATreeList : AGridControl
+    {
+        private int focusedRow = -1;
+
+        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            int row = CurrentCell == null ? -1 : CurrentCell.RowIndex;
+            if (row != focusedRow)
+            {
+                focusedRow = row;
+                if (FocusedNodeChanged != null)
+                    FocusedNodeChanged(this, new FocusedNodeChangedEventArgs());
+            }
+        }
+    }
+
     /// <summary>A pivot grid, shown as a plain grid of its data source's rows.</summary>
     public class APivotGridControl : AGridControl
     {

@@ -75,6 +75,7 @@ namespace DevExpress.XtraTab
 namespace DevExpress.XtraTreeList
 {
     public class FocusedNodeChangedEventArgs : EventArgs { }
+    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
 }
 
 namespace DevExpress.XtraScheduler

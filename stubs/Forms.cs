@@ -23,6 +23,8 @@ namespace JalletixC.Surface.Forms
             }
             set { functionId = value; }
         }
+
+        public string BillNo { get; set; }
     }
 
     public class JalletixSizeForm : JalletixForm { }
@@ -51,6 +53,7 @@ namespace JalletixC.Surface.Forms
             }) { Name = "Edit" });
             ToolBar.Items.Add(editState);
             Controls.Add(ToolBar);
+            ClientSize = new System.Drawing.Size(720, 420);
         }
 
         /// <summary>The toolbar docks outermost, above the form's own controls.</summary>

@@ -15,6 +15,7 @@ namespace JalletixC.Comm.Services
         public string UserId { get; set; }
         public string MachineName { get; set; }
         public DateTime LoginTime { get; set; }
+        public string CompanyId { get; set; }
     }
 
     public static class JalletixApplicationServer
@@ -24,13 +25,13 @@ namespace JalletixC.Comm.Services
         /// <summary>This client's own session: the first login.</summary>
         public static JalletixClientSession Session { get; private set; }
 
-        public static JalletixClientSession Login(string userId, string machineName)
+        public static JalletixClientSession Login(string userId, string machineName, string companyId = null)
         {
             lock (clients)
             {
                 JalletixClientSession session = new JalletixClientSession
                 {
-                    ClientId = clients.Count + 1, UserId = userId, MachineName = machineName, LoginTime = DateTime.Now
+                    ClientId = clients.Count + 1, UserId = userId, MachineName = machineName, LoginTime = DateTime.Now, CompanyId = companyId
                 };
                 clients.Add(session);
                 if (Session == null)
@@ -77,6 +78,17 @@ namespace JalletixC.Comm.Services
             DataSet data = new DataSet();
             data.ReadXml(Setting("JALLETIX_DATA", "SampleData.xml"));
             return data.Tables[tableName] ?? new DataTable(tableName);
+        }
+
+        /// <summary>The rows of the named table that match the condition.</summary>
+        public static DataTable GetTable(string tableName, Func<DataRow, bool> where)
+        {
+            DataTable table = GetTable(tableName);
+            DataTable matches = table.Clone();
+            foreach (DataRow row in table.Rows)
+                if (where(row))
+                    matches.ImportRow(row);
+            return matches;
         }
     }
 }

@@ -60,12 +60,28 @@ namespace JalletixC.Comm.Sys
             lock (classes)
             {
                 Type serviceClass = classes.FirstOrDefault(typeof(T).IsAssignableFrom);
-                if (serviceClass == null)
-                    return null;
+                return serviceClass == null ? null : (T)GetServiceInstance(serviceClass);
+            }
+        }
+
+        public static Type[] ServiceClasses
+        {
+            get
+            {
+                lock (classes)
+                    return classes.ToArray();
+            }
+        }
+
+        /// <summary>The one instance of a registered service class.</summary>
+        public static object GetServiceInstance(Type serviceClass)
+        {
+            lock (classes)
+            {
                 object service;
                 if (!instances.TryGetValue(serviceClass, out service))
                     instances[serviceClass] = service = Activator.CreateInstance(serviceClass);
-                return (T)service;
+                return service;
             }
         }
     }
@@ -134,5 +150,10 @@ namespace JalletixC.Comm.Utils
 
 namespace JalletixC.Comm.Model
 {
-    public interface IJalletixWorkDaysInfo { }
+    /// <summary>A work calendar: its known days, and whether a date is a work day.</summary>
+    public interface IJalletixWorkDaysInfo
+    {
+        IList<DevExpress.XtraScheduler.WorkDay> KnownDays { get; }
+        bool IsWorkDay(DateTime date);
+    }
 }

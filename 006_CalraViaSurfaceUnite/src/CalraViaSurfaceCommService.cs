@@ -1,4 +1,10 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraScheduler;
+using JalletixC.Comm.Services;
 
 using ElveVel.Surface.Base;
 using JalletixC.Comm.Sys;
@@ -21,14 +27,25 @@ namespace CalraVia.Surface.Unite
             Interface_Command_MC.Startup();
         }
 
+        /// <summary>
+        /// The work calendar of the scheduler for the session's company.
+        /// </summary>
         public IJalletixWorkDaysInfo GetWorkDaysInfo(string schedulerId)
         {
-            throw new System.NotImplementedException();
+            return GetWorkDaysInfo(JalletixApplicationServer.Session.CompanyId, schedulerId);
         }
 
+        /// <summary>
+        /// The work calendar of the company's scheduler: its known days from the data file's
+        /// WorkCalendar table (CompanyId, SchedulerId, Date, DisplayName), as holidays.
+        /// </summary>
         public IJalletixWorkDaysInfo GetWorkDaysInfo(string companyId, string schedulerId)
         {
-            throw new System.NotImplementedException();
+            DataTable days = JalletixApplicationServer.GetTable("WorkCalendar",
+                row => Equals(row["CompanyId"], companyId) && Equals(row["SchedulerId"], schedulerId));
+            return new WorkDaysInfo(days.Rows.Cast<DataRow>()
+                .Select(row => (WorkDay)new Holiday(Convert.ToDateTime(row["Date"], CultureInfo.InvariantCulture), Convert.ToString(row["DisplayName"])))
+                .ToList());
         }      
     }
 }

@@ -1,6 +1,9 @@
 using JalletixC.Surface.Bus;
 using System;
 using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using JalletixC.Comm.Services;
 using System.Windows.Forms;
 
 
@@ -48,19 +51,39 @@ namespace CalraVia.Surface.Unite
             LoadActivityInstData();
         }
 
+        /// <summary>
+        /// Shows the process instances of the sending form's bill from the data file's
+        /// ProcessInst table.
+        /// </summary>
         internal static void ShowActivityInstForm(IJalletixForm sendForm)
         {
-            throw new NotImplementedException();
+            FlowActivityInstForm form = new FlowActivityInstForm();
+            form.oneRecordForm = sendForm as JalletixOneRecordForm;
+            form.bindingSourceProcessInst.DataSource = JalletixApplicationServer.GetTable("ProcessInst", row => Equals(row["BillNo"], sendForm.BillNo));
+            form.Show(sendForm as IWin32Window);
         }
 
+        /// <summary>
+        /// Shows the activity instances of the focused process instance, and their work items.
+        /// </summary>
         private void LoadActivityInstData()
         {
-            throw new NotImplementedException();
+            DataRowView process = bindingSourceProcessInst.Current as DataRowView;
+            object processInstId = process == null ? null : process["ProcessInstId"];
+            DataTable activities = JalletixApplicationServer.GetTable("ActivityInst", row => Equals(row["ProcessInstId"], processInstId));
+            object[] activityIds = activities.Rows.Cast<DataRow>().Select(row => row["ActivityInstId"]).ToArray();
+            bindingSourceActivityInst.DataSource = activities;
+            bindingSourceWorkItem.DataSource = JalletixApplicationServer.GetTable("WorkItem", row => activityIds.Contains(row["ActivityInstId"]));
         }
 
         /// <summary>
         /// Makes sure Interface_Command_MC.Startup has run before the form is first used.
         /// </summary>
+        public FlowActivityInstForm()
+        {
+            InitializeComponent();
+        }
+
         static FlowActivityInstForm()
         {
             Interface_Command_MC.Startup();

@@ -1,6 +1,7 @@
 using JalletixC.Surface.Bus;
 using System;
 using System.Windows.Forms;
+using JalletixC.Comm.Services;
 
 using JalletixC.Surface.Forms;
 using JalletixC.Surface.Controls;
@@ -40,14 +41,29 @@ namespace CalraVia.Surface.Unite
             Close();
         }
 
+        /// <summary>
+        /// Shows the flow definitions of the sending form's function from the data file's FlowDef
+        /// table: manual ones (no start kind) in treeFlowMan, automatic ones in treeFlowAuto.
+        /// </summary>
         internal static void ShowFlowDefSelForm(IJalletixForm sendForm)
         {
-            throw new NotImplementedException();
+            FlowDefForm form = new FlowDefForm();
+            form.oneRecordForm = sendForm as JalletixOneRecordForm;
+            form.treeFlowMan.DataSource = JalletixApplicationServer.GetTable("FlowDef",
+                row => Equals(row["FunctionId"], sendForm.FunctionId) && Convert.ToString(row["StartKind"]) == "");
+            form.treeFlowAuto.DataSource = JalletixApplicationServer.GetTable("FlowDef",
+                row => Equals(row["FunctionId"], sendForm.FunctionId) && Convert.ToString(row["StartKind"]) != "");
+            form.Show(sendForm as IWin32Window);
         }
 
         /// <summary>
         /// Makes sure Interface_Command_MC.Startup has run before the form is first used.
         /// </summary>
+        public FlowDefForm()
+        {
+            InitializeComponent();
+        }
+
         static FlowDefForm()
         {
             Interface_Command_MC.Startup();

@@ -53,9 +53,29 @@ namespace CalraVia.Surface.Unite
         }
 
 
+        public LinkWorkPlansForm(PllWorkPlanRemindMsgService workPlanMsgService, System.Data.DataTable workPlans)
+        {
+            this.workPlanMsgService = workPlanMsgService;
+            InitializeComponent();
+            bindingSource.DataSource = workPlans;
+        }
+
+        /// <summary>
+        /// The work plan handed back by CheckAndReturnMsg.
+        /// </summary>
+        public System.Data.DataRow ReturnPlan { get; private set; }
+
+        /// <summary>
+        /// Hands the focused plan back and closes; with no plan focused it returns nothing and the
+        /// form stays.
+        /// </summary>
         private void CheckAndReturnMsg()
         {
-            throw new NotImplementedException();
+            if (gridHistroySubject.CurrentRow == null)
+                return;
+            ReturnPlan = ((System.Data.DataRowView)gridHistroySubject.CurrentRow.DataBoundItem).Row;
+            DialogResult = DialogResult.OK;
+            Close();
         }
 
         private void viewHistroySubject_DoubleClick(object sender, EventArgs e)

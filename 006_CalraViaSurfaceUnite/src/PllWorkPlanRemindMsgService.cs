@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using JalletixC.Comm.Services;
 
 
 using JalletixC.Comm.Sys;
@@ -58,9 +59,15 @@ namespace CalraVia.Surface.Unite
         }
 
 
+        /// <summary>
+        /// Opens the work plans of the data file linked to the sending form's bill (BillData), or
+        /// linked to no bill (Common).
+        /// </summary>
         private void InternalShowEditorForm(WorkPlanKind kind, IJalletixForm sendForm)
         {
-            throw new NotImplementedException();
+            string billNo = kind == WorkPlanKind.BillData ? sendForm.BillNo : "";
+            new LinkWorkPlansForm(this, JalletixApplicationServer.GetTable("WorkPlan", row => Convert.ToString(row["BillNo"]) == billNo))
+                .Show(sendForm as IWin32Window);
         }
         public event ReceiveWorkPlanRemindMessageDelegate ReceiveRemindMessage; 
         /// <summary>

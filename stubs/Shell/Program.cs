@@ -11,10 +11,10 @@ static class Program
     {
         if (args.Length == 0)
         {
-            Console.WriteLine("用法: Shell.exe <功能编号|窗体类名>");
+            Console.WriteLine("用法: Shell.exe <功能编号|窗体类名> [单据编号]");
             return 2;
         }
-        Form form = JalletixClient.Open(args[0]);
+        Form form = JalletixClient.Open(args[0], args.Length > 1 ? args[1] : null);
         if (form == null)
             return 1;
         Application.Run(form);

@@ -10,16 +10,6 @@ using Xunit;
 
 public class AdminTests
 {
-    static T Find<T>(Form form, string name) where T : Control
-    {
-        return (T)form.Controls.Find(name, true).Single();
-    }
-
-    static string[] Column(DataGridView grid, string column)
-    {
-        return grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells[column].Value)).ToArray();
-    }
-
     [Theory]
     [InlineData("FsysLockManager")]
     [InlineData("FsysUserManager")]
@@ -28,15 +18,14 @@ public class AdminTests
         using (Form form = JalletixClient.Open(functionId))
         {
             form.Show();
-            Find<Button>(form, "btnLoad").PerformClick();
-            DataGridView clients = Find<DataGridView>(form, "girdClients");
-            int before = clients.Rows.Count;
-            Assert.Contains(JalletixApplicationServer.Session.UserId, Column(clients, "UserId"));
-            Assert.Contains(Environment.MachineName, Column(clients, "MachineName"));
+            Ui.Find<Button>(form, "btnLoad").PerformClick();
+            int before = Ui.Shown(form, "girdClients").Length;
+            Assert.Contains(JalletixApplicationServer.Session.UserId, Ui.Column(form, "girdClients", "UserId"));
+            Assert.Contains(Environment.MachineName, Ui.Column(form, "girdClients", "MachineName"));
             JalletixApplicationServer.Login("bob", functionId + "-PC");
-            Find<Button>(form, "btnLoad").PerformClick();
-            Assert.Equal(before + 1, clients.Rows.Count);
-            Assert.Contains(functionId + "-PC", Column(clients, "MachineName"));
+            Ui.Find<Button>(form, "btnLoad").PerformClick();
+            Assert.Equal(before + 1, Ui.Shown(form, "girdClients").Length);
+            Assert.Contains(functionId + "-PC", Ui.Column(form, "girdClients", "MachineName"));
         }
     }
 
@@ -54,15 +43,15 @@ public class AdminTests
             using (Form form = JalletixClient.Open("FsysUserScheme"))
             {
                 form.Show();
-                Find<Button>(form, "btnRefreshServer").PerformClick();
-                Assert.Equal(new[] { "a.scheme", "b.scheme" }, Column(Find<DataGridView>(form, "girdServer"), "Name").OrderBy(name => name));
-                Find<TabControl>(form, "aTabControl1").SelectedIndex = 1;
-                Find<Button>(form, "btnRefreshClient").PerformClick();
-                Assert.Empty(Column(Find<DataGridView>(form, "gridClient"), "Name"));
+                Ui.Find<Button>(form, "btnRefreshServer").PerformClick();
+                Assert.Equal(new object[] { "a.scheme", "b.scheme" }, Ui.Column(form, "girdServer", "Name").OrderBy(name => name));
+                Ui.Shown(form, "gridClient");
+                Ui.Find<Button>(form, "btnRefreshClient").PerformClick();
+                Assert.Empty(Ui.Shown(form, "gridClient"));
                 File.WriteAllText(Path.Combine(client, "c.scheme"), "ccc");
-                Find<Button>(form, "btnRefreshClient").PerformClick();
-                Assert.Equal(new[] { "c.scheme" }, Column(Find<DataGridView>(form, "gridClient"), "Name"));
-                Assert.Equal(new[] { "3" }, Column(Find<DataGridView>(form, "gridClient"), "Size"));
+                Ui.Find<Button>(form, "btnRefreshClient").PerformClick();
+                Assert.Equal(new object[] { "c.scheme" }, Ui.Column(form, "gridClient", "Name"));
+                Assert.Equal(new object[] { 3L }, Ui.Column(form, "gridClient", "Size"));
             }
         }
         finally
@@ -78,13 +67,13 @@ public class AdminTests
         using (Form form = JalletixClient.Open("ExportOptionForm"))
         {
             form.Show();
-            APickDataEdit language = Find<APickDataEdit>(form, "pickLangEdit");
-            ComboBox tradeKinds = Find<ComboBox>(form, "pickTradeKind");
+            APickDataEdit language = Ui.Find<APickDataEdit>(form, "pickLangEdit");
+            ComboBox tradeKinds = Ui.Find<ComboBox>(form, "pickTradeKind");
             language.SelectedValue = "zh-CN";
             Assert.Equal(new object[] { "房地产销售", "物业管理" }, tradeKinds.Items.Cast<object>());
             language.SelectedValue = "en-US";
             Assert.Equal(new object[] { "Real estate sales" }, tradeKinds.Items.Cast<object>());
-            Find<Button>(form, "btnOk").PerformClick();
+            Ui.Find<Button>(form, "btnOk").PerformClick();
             Assert.True(form.IsDisposed);
         }
     }

@@ -66,7 +66,7 @@ public class HostTests
         Assert.IsType<FsysGridAnalyseForm>(JalletixClient.Open("FsysGridAnalyse"));
         Form form = JalletixClient.Open("FsysRptDesign");
         form.Show();
-        ((Button)form.Controls.Find("btnClose", true).Single()).PerformClick();
+        Ui.Find<Button>(form, "btnClose").PerformClick();
         Assert.True(form.IsDisposed);
     }
 

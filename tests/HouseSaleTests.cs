@@ -14,32 +14,19 @@ using Xunit;
 
 public class HouseSaleTests
 {
-    static T Find<T>(Form form, string name) where T : Control
-    {
-        return (T)form.Controls.Find(name, true).Single();
-    }
-
     static void Menu(AGantt gantt, string text)
     {
         gantt.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(item => item.Text == text).PerformClick();
-    }
-
-    /// <summary>The rows a grid shows, on its page brought to front.</summary>
-    static DataGridViewRow[] Shown(Form form, string grid)
-    {
-        AGridControl control = Find<AGridControl>(form, grid);
-        ((TabControl)control.Parent.Parent).SelectedTab = (TabPage)control.Parent;
-        return control.Rows.Cast<DataGridViewRow>().ToArray();
     }
 
     static JalletixOneRecordForm OpenPlanWithTaskAndWorks(DateTime begin)
     {
         JalletixOneRecordForm form = (JalletixOneRecordForm)JalletixClient.Open("FhousePlanSchedule");
         form.Show();
-        AIntDateEdit beginDate = Find<AIntDateEdit>(form, "aIntDateEdit1");
+        AIntDateEdit beginDate = Ui.Find<AIntDateEdit>(form, "aIntDateEdit1");
         beginDate.Value = begin;
         beginDate.Checked = true;
-        AGantt gantt = Find<AGantt>(form, "gantt1");
+        AGantt gantt = Ui.Find<AGantt>(form, "gantt1");
         Menu(gantt, "新建任务组");
         Menu(gantt, "新建工作项");
         Menu(gantt, "新建里程碑");
@@ -53,19 +40,19 @@ public class HouseSaleTests
         using (JalletixOneRecordForm form = OpenPlanWithTaskAndWorks(begin))
         {
             Assert.Equal("FhousePlanScheduleEventObject", form.EventObject.GetType().Name);
-            DataGridViewRow task = Shown(form, "gridTask").Single();
+            DataGridViewRow task = Ui.Shown(form, "gridTask").Single();
             Assert.Equal(true, task.Cells["IsCollection"].Value);
             Assert.Equal(-1, task.Cells["ParentRowIdNode"].Value);
-            DataGridViewRow[] works = Shown(form, "gridWork");
+            DataGridViewRow[] works = Ui.Shown(form, "gridWork");
             Assert.Equal(new object[] { false, true }, works.Select(row => row.Cells["IsMileStone"].Value));
             Assert.All(works, row => Assert.Equal(task.Cells["RowId"].Value, row.Cells["ParentRowId"].Value));
             Assert.All(works, row => Assert.Equal(begin, row.Cells["BeginTime"].Value));
-            AGantt gantt = Find<AGantt>(form, "gantt1");
+            AGantt gantt = Ui.Find<AGantt>(form, "gantt1");
             Assert.Equal(2, gantt.Items.Count);
 
             string message = null;
             JalletixMessageBox.Handler = text => { message = text; return DialogResult.OK; };
-            Find<AIntDateEdit>(form, "aIntDateEdit1").Checked = false;
+            Ui.Find<AIntDateEdit>(form, "aIntDateEdit1").Checked = false;
             Menu(gantt, "新建工作项");
             Assert.Equal(JalletixResourceManager.GetString(CommResxString.ErrBeginDateInvalidate), message);
             Assert.Equal(2, gantt.Items.Count);
@@ -80,23 +67,23 @@ public class HouseSaleTests
     {
         using (JalletixOneRecordForm form = OpenPlanWithTaskAndWorks(new DateTime(2026, 3, 2)))
         {
-            AGantt gantt = Find<AGantt>(form, "gantt1");
+            AGantt gantt = Ui.Find<AGantt>(form, "gantt1");
             MethodInfo doubleClick = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
             gantt.SelectedIndex = 0;
             doubleClick.Invoke(gantt, new object[] { EventArgs.Empty });
             Form readOnlySettings = form.OwnedForms.Single();
-            Assert.False(Find<TextBox>(readOnlySettings, "editWorkName").Parent.Enabled);
+            Assert.False(Ui.Find<TextBox>(readOnlySettings, "editWorkName").Parent.Enabled);
             readOnlySettings.Close();
 
             form.ToolBar.Items["Edit"].PerformClick();
             gantt.SelectedIndex = 0;
             doubleClick.Invoke(gantt, new object[] { EventArgs.Empty });
             Form settings = form.OwnedForms.Single();
-            Assert.Equal("新工作项", Find<TextBox>(settings, "editWorkName").Text);
-            Find<TextBox>(settings, "editWorkName").Text = "打桩";
-            Find<DateTimePicker>(settings, "editDateEnd").Value = new DateTime(2026, 3, 20);
+            Assert.Equal("新工作项", Ui.Find<TextBox>(settings, "editWorkName").Text);
+            Ui.Find<TextBox>(settings, "editWorkName").Text = "打桩";
+            Ui.Find<DateTimePicker>(settings, "editDateEnd").Value = new DateTime(2026, 3, 20);
             settings.Close();
-            DataRow work = ((DataRowView)Shown(form, "gridWork")[0].DataBoundItem).Row;
+            DataRow work = ((DataRowView)Ui.Shown(form, "gridWork")[0].DataBoundItem).Row;
             Assert.Equal("打桩", work["WorkName"]);
             Assert.Equal(new DateTime(2026, 3, 20), work["EndTime"]);
         }
@@ -107,10 +94,10 @@ public class HouseSaleTests
     {
         FhouseSelSaleOrderForm form = (FhouseSelSaleOrderForm)JalletixClient.Open("FhouseSelSaleOrder");
         form.Show();
-        DataGridView orders = Find<DataGridView>(form, "gcMaster");
+        DataGridView orders = Ui.Find<DataGridView>(form, "gcMaster");
         Assert.Equal(3, orders.Rows.Count);
         orders.CurrentCell = orders.Rows[1].Cells[0];
-        Find<Button>(form, "btnOK").PerformClick();
+        Ui.Find<Button>(form, "btnOK").PerformClick();
         Assert.True(form.IsDisposed);
         Assert.Equal("S002", form.ReturnRow["BillNo"]);
     }
@@ -120,7 +107,7 @@ public class HouseSaleTests
     {
         Form form = JalletixClient.Open("QuickAdjustPriceForm");
         form.Show();
-        Find<Button>(form, "btnCancel").PerformClick();
+        Ui.Find<Button>(form, "btnCancel").PerformClick();
         Assert.True(form.IsDisposed);
     }
 
@@ -136,7 +123,7 @@ public class HouseSaleTests
             using (RhouseRoomSaleAnalysisForm form = (RhouseRoomSaleAnalysisForm)JalletixClient.Open("RhouseRoomSaleAnalysis"))
             {
                 form.Show();
-                DataGridView pivot = Find<DataGridView>(form, "pivotGrid");
+                DataGridView pivot = Ui.Find<DataGridView>(form, "pivotGrid");
                 Assert.Equal(2, pivot.Rows.Count);
                 File.WriteAllText(file, "<Data>" + string.Format(row, "A") + string.Format(row, "B") + string.Format(row, "C") + "</Data>");
                 form.GridExViewRefresh();

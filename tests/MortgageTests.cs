@@ -90,10 +90,10 @@ public class MortgageTests
         using (Form form = JalletixClient.Open("FhouseMortgageCalc"))
         {
             form.Show();
-            Assert.Equal("商业贷款", form.Controls.Find("comboItem", true).Single().Text);
-            Assert.Single(((DataTable)((DataGridView)form.Controls.Find("gridRates", true).Single()).DataSource).Rows);
-            ((Button)form.Controls.Find("btnCalc", true).Single()).PerformClick();
-            DataTable loan = (DataTable)((DataGridView)form.Controls.Find("gridLoan", true).Single()).DataSource;
+            Assert.Equal("商业贷款", Ui.Find<ComboBox>(form, "comboItem").Text);
+            Assert.Single(Ui.Shown(form, "gridRates"));
+            Ui.Find<Button>(form, "btnCalc").PerformClick();
+            DataTable loan = (DataTable)Ui.Find<DataGridView>(form, "gridLoan").DataSource;
             Assert.Equal(240, loan.Rows.Count);
             Assert.Equal(6544.44m, loan.Rows[0]["Payment"]);
         }

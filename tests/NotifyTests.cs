@@ -80,31 +80,26 @@ public class NotifyTests
 
 public class MessageManagerTests
 {
-    static DataGridView Grid(TabPage page)
-    {
-        return (DataGridView)page.Controls[0].Controls[0];
-    }
-
     [Fact]
     public void RemindersShowOnTheirOwnPagesWithTheirRemarks()
     {
         using (Form form = JalletixClient.Open("FsysNotifyMsgMng"))
         {
             form.Show();
-            ANavBarControl navBar = (ANavBarControl)form.Controls.Find("navBarControl", true).Single();
+            ANavBarControl navBar = Ui.Find<ANavBarControl>(form, "navBarControl");
             Assert.Equal(new[] { "收藏夹", "流程选单", "工作流任务", "数据通讯", "工作计划", "日常提醒", "资料查询提醒", "短信提醒", "传真提醒" },
                 navBar.Controls.OfType<Button>().Select(header => header.Text));
             JalletixClient.Start();
             JalletixServiceRegistry.GetService<IJalletixBillRemindMsgService>().SendRemindMessage(new BillRemindMsgObject { Sender = "alice", MsgContent = "B001 overdue" });
             JalletixServiceRegistry.GetService<IJalletixFaxRemindMsgService>().SendRemindMessage(new FaxRemindMsgObject(PllFaxRemindKind.Receive, "W1", "bob", "fax"));
-            ATabControl tabs = (ATabControl)form.Controls.Find("tabCtrl", true).Single();
-            TextBox remark = (TextBox)form.Controls.Find("memoRemark", true).Single();
+            ATabControl tabs = Ui.Find<ATabControl>(form, "tabCtrl");
+            TextBox remark = Ui.Find<TextBox>(form, "memoRemark");
             Dictionary<string, string[]> shown = new Dictionary<string, string[]>();
             Dictionary<string, string> remarks = new Dictionary<string, string>();
             foreach (TabPage page in tabs.TabPages)
             {
                 tabs.SelectedTab = page;
-                shown[page.Text] = Grid(page).Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells["Content"].Value).ToArray();
+                shown[page.Text] = ((DataGridView)page.Controls[0].Controls[0]).Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells["Content"].Value).ToArray();
                 remarks[page.Text] = remark.Text;
             }
             Assert.Equal(new[] { "B001 overdue" }, shown["资料查询提醒"]);

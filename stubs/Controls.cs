@@ -197,7 +197,7 @@ namespace JalletixC.Surface.Controls
             {
                 container.Visible = !container.Visible;
                 if (container.Visible && GroupExpanded != null)
-                    GroupExpanded(this, new NavBarGroupEventArgs(group));
+                    GroupExpanded(this, new NavBarGroupEventArgs());
             };
             Controls.Add(header);
             Controls.Add(container);

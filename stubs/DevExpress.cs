@@ -28,14 +28,7 @@ namespace DevExpress.XtraNavBar
 
     public class NavBarGroupControlContainer : Panel { }
 
-    public class NavBarGroupEventArgs : EventArgs
-    {
-        public NavBarGroupEventArgs(NavBarGroup group)
-        {
-            Group = group;
-        }
-        public NavBarGroup Group { get; }
-    }
+    public class NavBarGroupEventArgs : EventArgs { }
 
     public class NavBarLinkEventArgs : EventArgs { }
     public delegate void NavBarGroupEventHandler(object sender, NavBarGroupEventArgs e);

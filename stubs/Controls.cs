@@ -92,6 +92,7 @@ namespace JalletixC.Surface.Controls
     public class AGantt : ListBox
     {
         private BindingSource works;
+        private TimeItem linkSource;
 
         public string TextMember { get; set; }
         public string BeginMember { get; set; }
@@ -117,11 +118,44 @@ namespace JalletixC.Surface.Controls
                 Items.Add(new TimeItem(row, Convert.ToString(row[TextMember]), (DateTime)row[BeginMember], (DateTime)row[EndMember]));
         }
 
-        /// <summary>In link-create mode the next two items picked make a link.</summary>
+        /// <summary>The link rows, with RowId, SourceWork and TargetWork, that picked links are added to.</summary>
+        public BindingSource Links { private get; set; }
+
+        /// <summary>
+        /// Entering link-create mode clears the selection; the first item picked after it is the
+        /// link's source and the next its target.
+        /// </summary>
         public void EnterLinkCreateMode(bool enter)
         {
             LinkCreateMode = enter;
+            linkSource = null;
             Cursor = enter ? Cursors.Cross : Cursors.Default;
+            if (enter)
+                ClearSelected();
+        }
+
+        /// <summary>
+        /// In link-create mode, keeps the first item picked as the source; the next adds a link row
+        /// numbered after the last one, from the source's RowId to its own, and leaves the mode.
+        /// </summary>
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            TimeItem picked = SelectedItem as TimeItem;
+            if (!LinkCreateMode || picked == null)
+                return;
+            if (linkSource == null)
+            {
+                linkSource = picked;
+                return;
+            }
+            int rowId = Links.Count + 1;
+            DataRowView link = (DataRowView)Links.AddNew();
+            link["RowId"] = rowId;
+            link["SourceWork"] = linkSource.Row["RowId"];
+            link["TargetWork"] = picked.Row["RowId"];
+            link.EndEdit();
+            EnterLinkCreateMode(false);
         }
 
         protected override void OnDoubleClick(EventArgs e)

@@ -58,7 +58,13 @@ public class HouseSaleTests
             Assert.Equal(2, gantt.Items.Count);
 
             Menu(gantt, "新建关系");
-            Assert.True(gantt.LinkCreateMode);
+            gantt.SelectedIndex = 0;
+            gantt.SelectedIndex = 1;
+            DataGridViewRow link = Ui.Shown(form, "gridLink").Single();
+            Assert.Equal(new object[] { 1, 1, 2 }, new[] { link.Cells["RowId"].Value, link.Cells["SourceWork"].Value, link.Cells["TargetWork"].Value });
+            gantt.SelectedIndex = 0;
+            gantt.SelectedIndex = 1;
+            Assert.Single(Ui.Shown(form, "gridLink"));
         }
     }
 

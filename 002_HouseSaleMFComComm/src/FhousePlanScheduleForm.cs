@@ -29,6 +29,7 @@ namespace HouseSaleMF.Com.Comm
             gantt1.BeginMember = "BeginTime";
             gantt1.EndMember = "EndTime";
             gantt1.Works = bindingSourceWork;
+            gantt1.Links = bindingSourceLink;
         }
 
         /// <summary>

@@ -89,6 +89,8 @@ public class MessageManagerTests
             ANavBarControl navBar = Ui.Find<ANavBarControl>(form, "navBarControl");
             Assert.Equal(new[] { "收藏夹", "流程选单", "工作流任务", "数据通讯", "工作计划", "日常提醒", "资料查询提醒", "短信提醒", "传真提醒" },
                 navBar.Controls.OfType<Button>().Select(header => header.Text));
+            Control[] bar = navBar.Controls.Cast<Control>().ToArray();
+            Assert.Equal("FaxRemindContainer", bar[Array.FindIndex(bar, control => control.Text == "传真提醒") + 1].Controls[0].Name);
             JalletixClient.Start();
             JalletixServiceRegistry.GetService<IJalletixBillRemindMsgService>().SendRemindMessage(new BillRemindMsgObject { Sender = "alice", MsgContent = "B001 overdue" });
             JalletixServiceRegistry.GetService<IJalletixFaxRemindMsgService>().SendRemindMessage(new FaxRemindMsgObject(PllFaxRemindKind.Receive, "W1", "bob", "fax"));

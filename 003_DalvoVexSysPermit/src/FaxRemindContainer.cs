@@ -6,7 +6,7 @@ namespace DalvoVex.Sys.Permit
     public partial class FaxRemindContainer : BarContainerBase
     {
         /// <summary>
-        /// Holds designer components; no group shown here references this container.
+        /// Holds designer components; the fax reminder group shows this container.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         //---------------------------------------------------------------------------

@@ -3,10 +3,9 @@ using JalletixC.Surface.Forms;
 namespace DalvoVex.Sys.Permit
 {
     /// <summary>
-    /// The fax group is typed on CommRemindContainer, so it shows the communication reminder
-    /// content and not FaxRemindContainer.
+    /// The fax group is typed on FaxRemindContainer, so it shows the fax reminder content.
     /// </summary>
-    class FaxRemindGroup : BarGroupBase<CommRemindContainer>
+    class FaxRemindGroup : BarGroupBase<FaxRemindContainer>
     {
         public FaxRemindGroup(FsysNotifyMsgMngForm mngForm)
             : base(mngForm)

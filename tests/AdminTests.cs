@@ -19,13 +19,13 @@ public class AdminTests
         {
             form.Show();
             Ui.Find<Button>(form, "btnLoad").PerformClick();
-            int before = Ui.Shown(form, "girdClients").Length;
-            Assert.Contains(JalletixApplicationServer.Session.UserId, Ui.Column(form, "girdClients", "UserId"));
-            Assert.Contains(Environment.MachineName, Ui.Column(form, "girdClients", "MachineName"));
+            int before = Ui.Shown(form, "gridClients").Length;
+            Assert.Contains(JalletixApplicationServer.Session.UserId, Ui.Column(form, "gridClients", "UserId"));
+            Assert.Contains(Environment.MachineName, Ui.Column(form, "gridClients", "MachineName"));
             JalletixApplicationServer.Login("bob", functionId + "-PC");
             Ui.Find<Button>(form, "btnLoad").PerformClick();
-            Assert.Equal(before + 1, Ui.Shown(form, "girdClients").Length);
-            Assert.Contains(functionId + "-PC", Ui.Column(form, "girdClients", "MachineName"));
+            Assert.Equal(before + 1, Ui.Shown(form, "gridClients").Length);
+            Assert.Contains(functionId + "-PC", Ui.Column(form, "gridClients", "MachineName"));
         }
     }
 
@@ -44,7 +44,7 @@ public class AdminTests
             {
                 form.Show();
                 Ui.Find<Button>(form, "btnRefreshServer").PerformClick();
-                Assert.Equal(new object[] { "a.scheme", "b.scheme" }, Ui.Column(form, "girdServer", "Name").OrderBy(name => name));
+                Assert.Equal(new object[] { "a.scheme", "b.scheme" }, Ui.Column(form, "gridServer", "Name").OrderBy(name => name));
                 Ui.Shown(form, "gridClient");
                 Ui.Find<Button>(form, "btnRefreshClient").PerformClick();
                 Assert.Empty(Ui.Shown(form, "gridClient"));

@@ -56,8 +56,8 @@ public class WorkflowTests
         using (JalletixOneRecordForm bill = (JalletixOneRecordForm)JalletixClient.Open("FhouseSaleBill", "B001"))
         {
             LinkWorkPlansForm plans = (LinkWorkPlansForm)RunBillCommand(bill, "BillWorkPlan");
-            Assert.Equal(new object[] { "跟进首期付款", "准备合同附件" }, Ui.Column(plans, "gridHistroySubject", "Subject"));
-            DataGridView grid = Ui.Find<DataGridView>(plans, "gridHistroySubject");
+            Assert.Equal(new object[] { "跟进首期付款", "准备合同附件" }, Ui.Column(plans, "gridHistorySubject", "Subject"));
+            DataGridView grid = Ui.Find<DataGridView>(plans, "gridHistorySubject");
             grid.CurrentCell = null;
             Ui.Find<Button>(plans, "btnReturnSubject").PerformClick();
             Assert.False(plans.IsDisposed);
@@ -68,7 +68,7 @@ public class WorkflowTests
             Assert.Equal("准备合同附件", plans.ReturnPlan["Subject"]);
 
             Form common = RunBillCommand(bill, "CommonWorkPlan");
-            Assert.Equal(new object[] { "月度销售会议" }, Ui.Column(common, "gridHistroySubject", "Subject"));
+            Assert.Equal(new object[] { "月度销售会议" }, Ui.Column(common, "gridHistorySubject", "Subject"));
         }
     }
 

@@ -8,20 +8,20 @@ namespace CalraVia.Surface.Unite
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.gridHistroySubject = new AGridControl();
+            this.gridHistorySubject = new AGridControl();
             this.bindingSource = new BindingSource(this.components);
             this.aPanelControl1 = new APanelControl();
             this.btnReturnSubject = new ASimpleButton();
             this.btnNewSubject = new ASimpleButton();
             //
-            // gridHistroySubject
+            // gridHistorySubject
             //
-            this.gridHistroySubject.DataSource = this.bindingSource;
-            this.gridHistroySubject.Dock = DockStyle.Fill;
-            this.gridHistroySubject.Name = "gridHistroySubject";
-            this.gridHistroySubject.ReadOnly = true;
-            this.gridHistroySubject.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.gridHistroySubject.DoubleClick += new System.EventHandler(this.viewHistroySubject_DoubleClick);
+            this.gridHistorySubject.DataSource = this.bindingSource;
+            this.gridHistorySubject.Dock = DockStyle.Fill;
+            this.gridHistorySubject.Name = "gridHistorySubject";
+            this.gridHistorySubject.ReadOnly = true;
+            this.gridHistorySubject.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.gridHistorySubject.DoubleClick += new System.EventHandler(this.viewHistorySubject_DoubleClick);
             //
             // aPanelControl1
             //
@@ -41,7 +41,7 @@ namespace CalraVia.Surface.Unite
             // LinkWorkPlansForm
             //
             this.ClientSize = new System.Drawing.Size(500, 300);
-            this.Controls.Add(this.gridHistroySubject);
+            this.Controls.Add(this.gridHistorySubject);
             this.Controls.Add(this.aPanelControl1);
             this.Name = "LinkWorkPlansForm";
             this.Text = "工作计划";

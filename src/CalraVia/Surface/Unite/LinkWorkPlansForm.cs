@@ -21,8 +21,8 @@ namespace CalraVia.Surface.Unite
         private ASimpleButton btnReturnSubject;
         private ASimpleButton btnNewSubject;
         private APanelControl aPanelControl2;
-        private AGridControl gridHistroySubject;
-        private JalletixGridView viewHistroySubject;
+        private AGridControl gridHistorySubject;
+        private JalletixGridView viewHistorySubject;
         private JalletixGridColumn colSubject;
         private JalletixGridColumn colBillNo;
         private BindingSource bindingSource;
@@ -71,14 +71,14 @@ namespace CalraVia.Surface.Unite
         /// </summary>
         private void CheckAndReturnMsg()
         {
-            if (gridHistroySubject.CurrentRow == null)
+            if (gridHistorySubject.CurrentRow == null)
                 return;
-            ReturnPlan = ((System.Data.DataRowView)gridHistroySubject.CurrentRow.DataBoundItem).Row;
+            ReturnPlan = ((System.Data.DataRowView)gridHistorySubject.CurrentRow.DataBoundItem).Row;
             DialogResult = DialogResult.OK;
             Close();
         }
 
-        private void viewHistroySubject_DoubleClick(object sender, EventArgs e)
+        private void viewHistorySubject_DoubleClick(object sender, EventArgs e)
         {
             CheckAndReturnMsg();
         }

@@ -13,7 +13,7 @@ namespace DalvoVex.Sys.Permit
             this.btnLoad = new ASimpleButton();
             this.aTabControl1 = new ATabControl();
             this.pageClientInfo = new ATabPage();
-            this.girdClients = new AGridControl();
+            this.gridClients = new AGridControl();
             this.bindingSourceClients = new JalletixBindingSource(this.components);
             //
             // aPanelControl1
@@ -36,15 +36,15 @@ namespace DalvoVex.Sys.Permit
             //
             // pageClientInfo
             //
-            this.pageClientInfo.Controls.Add(this.girdClients);
+            this.pageClientInfo.Controls.Add(this.gridClients);
             this.pageClientInfo.Text = "客户端信息";
             //
-            // girdClients
+            // gridClients
             //
-            this.girdClients.DataSource = this.bindingSourceClients;
-            this.girdClients.Dock = DockStyle.Fill;
-            this.girdClients.Name = "girdClients";
-            this.girdClients.ReadOnly = true;
+            this.gridClients.DataSource = this.bindingSourceClients;
+            this.gridClients.Dock = DockStyle.Fill;
+            this.gridClients.Name = "gridClients";
+            this.gridClients.ReadOnly = true;
             //
             // FsysLockManagerForm
             //

@@ -19,7 +19,7 @@ namespace DalvoVex.Sys.Permit
     public partial class FsysLockManagerForm : JalletixExecFuncForm
     {     
         /// <summary>
-        /// Holds the loaded client rows shown in girdClients.
+        /// Holds the loaded client rows shown in gridClients.
         /// </summary>
         private System.Data.DataTable clientTable;
         //
@@ -33,10 +33,7 @@ namespace DalvoVex.Sys.Permit
         private System.ComponentModel.IContainer components;
         private ATabControl aTabControl1;
         private ATabPage pageClientInfo;
-        /// <summary>
-        /// Client grid; the field name is spelled as declared.
-        /// </summary>
-        private AGridControl girdClients;
+        private AGridControl gridClients;
         private JalletixGridView viewClients;
         private ATabPage pageSendMsg;
         private AMemoEdit memoContent;
@@ -74,7 +71,7 @@ namespace DalvoVex.Sys.Permit
         }
 
         /// <summary>
-        /// Fills clientTable with the connected clients and shows it in girdClients.
+        /// Fills clientTable with the connected clients and shows it in gridClients.
         /// </summary>
         private void DoGetClientData()
         {

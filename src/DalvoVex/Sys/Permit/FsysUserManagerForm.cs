@@ -31,10 +31,7 @@ namespace DalvoVex.Sys.Permit
         private ASimpleButton btnUnDeny;
         private ATabControl aTabControl1;
         private ATabPage pageClientInfo;
-        /// <summary>
-        /// Client grid; the field name is spelled as declared.
-        /// </summary>
-        private AGridControl girdClients;
+        private AGridControl gridClients;
         private JalletixGridView viewClients;
         private ATabPage pageUseHelp;
         private AMemoEdit aMemoEdit1;
@@ -81,7 +78,7 @@ namespace DalvoVex.Sys.Permit
         }
 
         /// <summary>
-        /// Fills clientTable with the connected clients and shows it in girdClients.
+        /// Fills clientTable with the connected clients and shows it in gridClients.
         /// </summary>
         private void DoGetClientData()
         {

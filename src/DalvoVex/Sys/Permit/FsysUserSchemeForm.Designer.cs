@@ -13,7 +13,7 @@ namespace DalvoVex.Sys.Permit
             this.pageServer = new ATabPage();
             this.aPanelControl4 = new APanelControl();
             this.btnRefreshServer = new ASimpleButton();
-            this.girdServer = new AGridControl();
+            this.gridServer = new AGridControl();
             this.bindingSourceServer = new JalletixBindingSource(this.components);
             this.pageClient = new ATabPage();
             this.aPanelControl3 = new APanelControl();
@@ -30,7 +30,7 @@ namespace DalvoVex.Sys.Permit
             //
             // pageServer
             //
-            this.pageServer.Controls.Add(this.girdServer);
+            this.pageServer.Controls.Add(this.gridServer);
             this.pageServer.Controls.Add(this.aPanelControl4);
             this.pageServer.Text = "服务器方案";
             //
@@ -47,12 +47,12 @@ namespace DalvoVex.Sys.Permit
             this.btnRefreshServer.Text = "刷新";
             this.btnRefreshServer.Click += new System.EventHandler(this.btnRefreshServer_Click);
             //
-            // girdServer
+            // gridServer
             //
-            this.girdServer.DataSource = this.bindingSourceServer;
-            this.girdServer.Dock = DockStyle.Fill;
-            this.girdServer.Name = "girdServer";
-            this.girdServer.ReadOnly = true;
+            this.gridServer.DataSource = this.bindingSourceServer;
+            this.gridServer.Dock = DockStyle.Fill;
+            this.gridServer.Name = "gridServer";
+            this.gridServer.ReadOnly = true;
             //
             // pageClient
             //

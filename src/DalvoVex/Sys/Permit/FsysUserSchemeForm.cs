@@ -31,10 +31,7 @@ namespace DalvoVex.Sys.Permit
         private System.ComponentModel.IContainer components;
         private ATabControl aTabControl1;
         private ATabPage pageServer;
-        /// <summary>
-        /// Server scheme grid; the field name is spelled as declared.
-        /// </summary>
-        private AGridControl girdServer;
+        private AGridControl gridServer;
         private JalletixGridView viewServer;
         private ATabPage pageClient;
         private APanelControl aPanelControl4;

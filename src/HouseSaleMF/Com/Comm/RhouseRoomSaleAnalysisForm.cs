@@ -17,7 +17,7 @@ namespace HouseSaleMF.Com.Comm
         }
 
         private JalletixC.Surface.Controls.APanelControl aPanelControl1;
-        private JalletixC.Surface.Controls.ASimpleButton btnPiror;
+        private JalletixC.Surface.Controls.ASimpleButton btnPrior;
         private JalletixC.Surface.Controls.APanelControl aPanelControl2;
         private JalletixC.Surface.Forms.JalletixBindingSource bindingSource;
         private System.ComponentModel.IContainer components;

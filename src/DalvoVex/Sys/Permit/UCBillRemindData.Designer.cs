@@ -6,19 +6,19 @@ namespace DalvoVex.Sys.Permit
     {
         private void InitializeComponent()
         {
-            this.gridIntraMsg = new AGridControl();
-            this.bindingSrcIntraMsg = new JalletixC.Surface.Forms.JalletixBindingSource();
+            this.gridBillRemind = new AGridControl();
+            this.bindingSrcBillRemind = new JalletixC.Surface.Forms.JalletixBindingSource();
             //
-            // gridIntraMsg
+            // gridBillRemind
             //
-            this.gridIntraMsg.DataSource = this.bindingSrcIntraMsg;
-            this.gridIntraMsg.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridIntraMsg.Name = "gridIntraMsg";
-            this.gridIntraMsg.ReadOnly = true;
+            this.gridBillRemind.DataSource = this.bindingSrcBillRemind;
+            this.gridBillRemind.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridBillRemind.Name = "gridBillRemind";
+            this.gridBillRemind.ReadOnly = true;
             //
             // UCBillRemindData
             //
-            this.Controls.Add(this.gridIntraMsg);
+            this.Controls.Add(this.gridBillRemind);
             this.Name = "UCBillRemindData";
         }
     }

@@ -16,14 +16,14 @@ namespace DalvoVex.Sys.Permit
     public partial class UCBillRemindData : MsgMngUCBase
     {
         //
-        private JalletixBindingSource bindingSrcIntraMsg;
+        private JalletixBindingSource bindingSrcBillRemind;
         /// <summary>
         /// Grid whose keys are routed through the shared base key handler.
         /// </summary>
-        private AGridControl gridIntraMsg;
-        private JalletixGridView viewIntraMsg;
+        private AGridControl gridBillRemind;
+        private JalletixGridView viewBillRemind;
         //
-        private DataView intraMsgTable;
+        private DataView billRemindTable;
         //
         private System.ComponentModel.IContainer components = null;
 
@@ -36,7 +36,7 @@ namespace DalvoVex.Sys.Permit
             // stay.
             InitializeComponent();
             //
-            gridIntraMsg.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
+            gridBillRemind.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
             
         }
         #endregion
@@ -51,7 +51,7 @@ namespace DalvoVex.Sys.Permit
         /// </summary>
         protected override void DoInitializeData()
         {
-            intraMsgTable = BindMsgView(bindingSrcIntraMsg, typeof(BillRemindMsgObject));
+            billRemindTable = BindMsgView(bindingSrcBillRemind, typeof(BillRemindMsgObject));
         }
     }
 }

@@ -24,7 +24,7 @@ namespace DalvoVex.Sys.Permit
         private ASchedulerControl schedulerControl;
         private JalletixBindingSource bindingSrcCommRemind;
         //
-        private DataView intraMsgTable;
+        private DataView commRemindTable;
         //
         private System.ComponentModel.IContainer components = null;
         
@@ -50,7 +50,7 @@ namespace DalvoVex.Sys.Permit
         /// </summary>
         protected override void DoInitializeData()
         {
-            intraMsgTable = BindMsgView(bindingSrcCommRemind, typeof(CommRemindMsgObject));
+            commRemindTable = BindMsgView(bindingSrcCommRemind, typeof(CommRemindMsgObject));
         }
     }
 }

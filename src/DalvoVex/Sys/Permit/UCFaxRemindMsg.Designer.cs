@@ -6,19 +6,19 @@ namespace DalvoVex.Sys.Permit
     {
         private void InitializeComponent()
         {
-            this.gridCommRemind = new AGridControl();
-            this.bindingSrcCommRemind = new JalletixC.Surface.Forms.JalletixBindingSource();
+            this.gridFaxRemind = new AGridControl();
+            this.bindingSrcFaxRemind = new JalletixC.Surface.Forms.JalletixBindingSource();
             //
-            // gridCommRemind
+            // gridFaxRemind
             //
-            this.gridCommRemind.DataSource = this.bindingSrcCommRemind;
-            this.gridCommRemind.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridCommRemind.Name = "gridCommRemind";
-            this.gridCommRemind.ReadOnly = true;
+            this.gridFaxRemind.DataSource = this.bindingSrcFaxRemind;
+            this.gridFaxRemind.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridFaxRemind.Name = "gridFaxRemind";
+            this.gridFaxRemind.ReadOnly = true;
             //
             // UCFaxRemindMsg
             //
-            this.Controls.Add(this.gridCommRemind);
+            this.Controls.Add(this.gridFaxRemind);
             this.Name = "UCFaxRemindMsg";
         }
     }

@@ -15,14 +15,14 @@ namespace DalvoVex.Sys.Permit
     public partial class UCFaxRemindMsg : MsgMngUCBase
     {
         //
-        private DataView intraMsgTable;
+        private DataView faxRemindTable;
         //
-        private AGridControl gridCommRemind;
+        private AGridControl gridFaxRemind;
         /// <summary>
         /// Fax reminders use a grid only, with no scheduler.
         /// </summary>
-        private JalletixGridView viewCommRemind;
-        private JalletixBindingSource bindingSrcCommRemind;
+        private JalletixGridView viewFaxRemind;
+        private JalletixBindingSource bindingSrcFaxRemind;
         private System.ComponentModel.IContainer components = null;
         //----------------------------------------------------------------
         #region 构造函数
@@ -32,7 +32,7 @@ namespace DalvoVex.Sys.Permit
             // Controls must exist before the key hook is attached.
             InitializeComponent();
             //
-            gridCommRemind.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
+            gridFaxRemind.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
         }
         #endregion
         //
@@ -46,7 +46,7 @@ namespace DalvoVex.Sys.Permit
         /// </summary>
         protected override void DoInitializeData()
         {
-            intraMsgTable = BindMsgView(bindingSrcCommRemind, typeof(FaxRemindMsgObject));
+            faxRemindTable = BindMsgView(bindingSrcFaxRemind, typeof(FaxRemindMsgObject));
         }
     }
 }

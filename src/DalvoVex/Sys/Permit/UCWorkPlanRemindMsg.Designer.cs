@@ -6,19 +6,19 @@ namespace DalvoVex.Sys.Permit
     {
         private void InitializeComponent()
         {
-            this.gridCommRemind = new AGridControl();
-            this.bindingSrcCommRemind = new JalletixC.Surface.Forms.JalletixBindingSource();
+            this.gridWorkPlanRemind = new AGridControl();
+            this.bindingSrcWorkPlanRemind = new JalletixC.Surface.Forms.JalletixBindingSource();
             //
-            // gridCommRemind
+            // gridWorkPlanRemind
             //
-            this.gridCommRemind.DataSource = this.bindingSrcCommRemind;
-            this.gridCommRemind.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridCommRemind.Name = "gridCommRemind";
-            this.gridCommRemind.ReadOnly = true;
+            this.gridWorkPlanRemind.DataSource = this.bindingSrcWorkPlanRemind;
+            this.gridWorkPlanRemind.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridWorkPlanRemind.Name = "gridWorkPlanRemind";
+            this.gridWorkPlanRemind.ReadOnly = true;
             //
             // UCWorkPlanRemindMsg
             //
-            this.Controls.Add(this.gridCommRemind);
+            this.Controls.Add(this.gridWorkPlanRemind);
             this.Name = "UCWorkPlanRemindMsg";
         }
     }

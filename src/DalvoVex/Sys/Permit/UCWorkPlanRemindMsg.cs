@@ -15,16 +15,16 @@ namespace DalvoVex.Sys.Permit
     public partial class UCWorkPlanRemindMsg : MsgMngUCBase
     {
         //
-        private DataView intraMsgTable;
+        private DataView workPlanRemindTable;
         //
-        private AGridControl gridCommRemind;
+        private AGridControl gridWorkPlanRemind;
         /// <summary>
         /// Grid view paired with a scheduler; the collapsible splitter divides the two.
         /// </summary>
-        private JalletixGridView viewCommRemind;
+        private JalletixGridView viewWorkPlanRemind;
         private ACollapsibleSplitter aCollapsibleSplitter1;
         private ASchedulerControl schedulerControl;
-        private JalletixBindingSource bindingSrcCommRemind;
+        private JalletixBindingSource bindingSrcWorkPlanRemind;
         private System.ComponentModel.IContainer components = null;
         //----------------------------------------------------------------
         #region 构造函数
@@ -34,7 +34,7 @@ namespace DalvoVex.Sys.Permit
             // Designer setup first, because the key hook below needs the grid instance.
             InitializeComponent();
             //
-            gridCommRemind.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
+            gridWorkPlanRemind.ProcessGridKey += new KeyEventHandler(InternalProcessGridKey);
         }
         #endregion
         //
@@ -48,7 +48,7 @@ namespace DalvoVex.Sys.Permit
         /// </summary>
         protected override void DoInitializeData()
         {
-            intraMsgTable = BindMsgView(bindingSrcCommRemind, typeof(WorkPlanRemindMsgObject));
+            workPlanRemindTable = BindMsgView(bindingSrcWorkPlanRemind, typeof(WorkPlanRemindMsgObject));
         }
     }
 }

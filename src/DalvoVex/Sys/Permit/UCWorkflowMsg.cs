@@ -28,7 +28,7 @@ namespace DalvoVex.Sys.Permit
         /// </summary>
         private ASimpleButton btnWorkItemMng;
         //
-        private DataView intraMsgTable;
+        private DataView workflowMsgTable;
         //
         private System.ComponentModel.IContainer components = null;
         //----------------------------------------------------------------
@@ -53,7 +53,7 @@ namespace DalvoVex.Sys.Permit
         /// </summary>
         protected override void DoInitializeData()
         {
-            intraMsgTable = BindMsgView(bindingSrcWorkflow, typeof(WorkflowMsgObject));
+            workflowMsgTable = BindMsgView(bindingSrcWorkflow, typeof(WorkflowMsgObject));
         }
     }
 }

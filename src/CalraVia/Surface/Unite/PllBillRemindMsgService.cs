@@ -19,10 +19,7 @@ namespace CalraVia.Surface.Unite
     /// 表单提醒消息服务
     /// </summary>
     [JalletixServiceClassInst(JalletixServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface bill query remind messag service")]
-    public class PllBillRemindMsgService : JalletixClientNotifyService, IJalletixBillRemindMsgService,             
-        IJalletixClientNotifyService,
-        IJalletixNotifyBaseService,
-        IJalletixNotifyMsgCallbackShow        
+    public class PllBillRemindMsgService : JalletixClientNotifyService, IJalletixBillRemindMsgService
     {
         /// <summary>
         /// Remind messages kept by this service; every read or write of the list should hold

@@ -16,10 +16,7 @@ namespace CalraVia.Surface.Unite
     /// 通用的表单提醒消息服务
     /// </summary>
     [JalletixServiceClassInst(JalletixServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface common remind messag service")]
-    public class PllCommRemindMsgService : JalletixClientNotifyService, IJalletixCommRemindMsgService,             
-        IJalletixClientNotifyService,
-        IJalletixNotifyBaseService,
-        IJalletixNotifyMsgCallbackShow
+    public class PllCommRemindMsgService : JalletixClientNotifyService, IJalletixCommRemindMsgService
     {
         public PllCommRemindMsgService()
             : base()

@@ -19,7 +19,7 @@ namespace CalraVia.Surface.Unite
     /// 通用传真提醒消息服务
     /// </summary>
     [JalletixServiceClassInst(JalletixServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface fax remind messag service")]
-    public class PllFaxRemindMsgService : JalletixClientNotifyService, IJalletixFaxRemindMsgService, IJalletixClientNotifyService, IJalletixNotifyBaseService, IJalletixNotifyMsgCallbackShow
+    public class PllFaxRemindMsgService : JalletixClientNotifyService, IJalletixFaxRemindMsgService
     {
         public PllFaxRemindMsgService() : base()
         {

@@ -18,10 +18,7 @@ namespace CalraVia.Surface.Unite
     /// 通用工作计划事项提醒消息服务
     /// </summary>
     [JalletixServiceClassInst(JalletixServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface common work plan remind messag service")]
-    public partial class PllWorkPlanRemindMsgService : JalletixClientNotifyService, IJalletixWorkPlanRemindMsgService, 
-            IJalletixClientNotifyService,
-            IJalletixNotifyBaseService, 
-            IJalletixNotifyMsgCallbackShow
+    public partial class PllWorkPlanRemindMsgService : JalletixClientNotifyService, IJalletixWorkPlanRemindMsgService
     {
         /// <summary>
         /// Picks which editor InternalShowEditorForm opens: a common work plan, or one tied to a

@@ -20,10 +20,7 @@ namespace CalraVia.Surface.Unite
     /// </summary>
 
     [JalletixServiceClassInst(JalletixServiceCategory.InternalCmd, typeof(MCSurfaceServiceGroup), "Surface workflow messag service")]
-    public class PllWorkflowMsgService : JalletixClientNotifyService, IJalletixWorkflowMsgService,             
-        IJalletixClientNotifyService,
-        IJalletixNotifyBaseService,
-        IJalletixNotifyMsgCallbackShow        
+    public class PllWorkflowMsgService : JalletixClientNotifyService, IJalletixWorkflowMsgService
     {
         /// <summary>
         /// Workflow messages held here; every access should hold listLock.

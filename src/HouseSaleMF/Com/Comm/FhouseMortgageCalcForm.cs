@@ -57,7 +57,7 @@ namespace HouseSaleMF.Com.Comm
         {
             DataRow[] rateRows = rateTable.Select();
             LoanBase loan = comboMethod.SelectedIndex == 0
-                ? (LoanBase)new LoanEq(editBalance.Value, (int)editMonths.Value, editDate.Value.Date, rateRows)
+                ? new LoanEq(editBalance.Value, (int)editMonths.Value, editDate.Value.Date, rateRows)
                 : new LoanDesc(editBalance.Value, (int)editMonths.Value, editDate.Value.Date, rateRows);
             gridLoan.DataSource = loan.Table;
             JalletixMessageBox.Show(JalletixResourceManager.GetString(CommResxString.InfoCalcCompleted));

@@ -6,7 +6,7 @@ namespace HouseSaleMF.Com.Comm
     [JalletixC.Comm.Sys.JalletixFunctionAssemblyInstAttribute(JalletixC.Comm.Sys.JalletixFunctionIdCategory.Grid, "FhousePlanSchedule")]
 	public partial class FhousePlanScheduleForm : JalletixC.Surface.Forms.JalletixOneRecordForm
 	{
-        private TimeItemToolTip timeTimeTip;
+        private TimeItemToolTip timeItemToolTip;
 		private JalletixC.Surface.Controls.AGantt gantt1;
         private class TimeItemToolTip : ToolTip
         {

@@ -267,6 +267,16 @@ namespace JalletixC.Surface.Controls
             }
         }
 
+        /// <summary>Raised after the grid's own double-click work, so a handler may close the grid's form.</summary>
+        public new event EventHandler DoubleClick;
+
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            if (DoubleClick != null)
+                DoubleClick(this, e);
+        }
+
         public event KeyEventHandler ProcessGridKey;
 
         protected override void OnKeyDown(KeyEventArgs e)

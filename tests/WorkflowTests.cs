@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraScheduler;
 using ElveVel.Surface.Base;
@@ -66,6 +67,14 @@ public class WorkflowTests
             Ui.Find<Button>(plans, "btnReturnSubject").PerformClick();
             Assert.True(plans.IsDisposed);
             Assert.Equal("准备合同附件", plans.ReturnPlan["Subject"]);
+
+            LinkWorkPlansForm clicked = (LinkWorkPlansForm)RunBillCommand(bill, "BillWorkPlan");
+            grid = Ui.Find<DataGridView>(clicked, "gridHistorySubject");
+            grid.CurrentCell = grid.Rows[1].Cells[0];
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+            Assert.True(clicked.IsDisposed);
+            Assert.Equal("准备合同附件", clicked.ReturnPlan["Subject"]);
+            Assert.False(bill.IsDisposed);
 
             Form common = RunBillCommand(bill, "CommonWorkPlan");
             Assert.Equal(new object[] { "月度销售会议" }, Ui.Column(common, "gridHistorySubject", "Subject"));

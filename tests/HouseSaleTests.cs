@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using HouseSaleMF.Com.Comm;
 using JalletixC.Comm.Utils;
@@ -74,16 +73,15 @@ public class HouseSaleTests
         using (JalletixOneRecordForm form = OpenPlanWithTaskAndWorks(new DateTime(2026, 3, 2)))
         {
             AGantt gantt = Ui.Find<AGantt>(form, "gantt1");
-            MethodInfo doubleClick = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
             gantt.SelectedIndex = 0;
-            doubleClick.Invoke(gantt, new object[] { EventArgs.Empty });
+            Ui.DoubleClick(gantt);
             Form readOnlySettings = form.OwnedForms.Single();
             Assert.False(Ui.Find<TextBox>(readOnlySettings, "editWorkName").Parent.Enabled);
             readOnlySettings.Close();
 
             form.ToolBar.Items["Edit"].PerformClick();
             gantt.SelectedIndex = 0;
-            doubleClick.Invoke(gantt, new object[] { EventArgs.Empty });
+            Ui.DoubleClick(gantt);
             Form settings = form.OwnedForms.Single();
             Assert.Equal("新工作项", Ui.Find<TextBox>(settings, "editWorkName").Text);
             Ui.Find<TextBox>(settings, "editWorkName").Text = "打桩";

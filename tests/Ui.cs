@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 /// <summary>Finds a form's controls by name, as a user finds them on screen.</summary>
@@ -22,5 +24,11 @@ static class Ui
     public static object[] Column(Control form, string grid, string column)
     {
         return Shown(form, grid).Select(row => row.Cells[column].Value).ToArray();
+    }
+
+    /// <summary>Double-clicks the control through its own OnDoubleClick, as a mouse double-click does.</summary>
+    public static void DoubleClick(Control control)
+    {
+        typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
     }
 }

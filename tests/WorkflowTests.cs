@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraScheduler;
 using ElveVel.Surface.Base;
@@ -71,7 +70,7 @@ public class WorkflowTests
             LinkWorkPlansForm clicked = (LinkWorkPlansForm)RunBillCommand(bill, "BillWorkPlan");
             grid = Ui.Find<DataGridView>(clicked, "gridHistorySubject");
             grid.CurrentCell = grid.Rows[1].Cells[0];
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+            Ui.DoubleClick(grid);
             Assert.True(clicked.IsDisposed);
             Assert.Equal("准备合同附件", clicked.ReturnPlan["Subject"]);
             Assert.False(bill.IsDisposed);
